@@ -1,0 +1,90 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace A_HMI_V3_00
+{
+	// Token: 0x020000E3 RID: 227
+	public partial class HWEEP_Modifier : Form
+	{
+		// Token: 0x060009F0 RID: 2544 RVA: 0x000C85F8 File Offset: 0x000C67F8
+		public HWEEP_Modifier()
+		{
+			this.InitializeComponent();
+			// Runs after InitializeComponent, which creates the buttons. Without this, OK would
+			// neither close a modal dialog nor return DialogResult.OK.
+			this.BT_Ok.DialogResult = DialogResult.OK;
+			this.BT_Cancel.DialogResult = DialogResult.Cancel;
+		}
+
+		private void DisposeComponents()
+		{
+			Container container = this.components;
+			if (container != null)
+			{
+				((IDisposable)container).Dispose();
+			}
+		}
+
+		// Token: 0x060009F1 RID: 2545 RVA: 0x000C861C File Offset: 0x000C681C
+		protected override void Dispose(bool disposing)
+		{
+			bool flag = disposing;
+			if (flag)
+			{
+				// The finally makes the base form release its handle and controls even if
+				// disposing the components throws.
+				try
+				{
+					this.DisposeComponents();
+				}
+				finally
+				{
+					base.Dispose(true);
+				}
+			}
+			else
+			{
+				// On the finalizer path only the base runs, and the managed components are left
+				// alone.
+				base.Dispose(false);
+			}
+		}
+
+		// Token: 0x04000B5C RID: 2908
+		private Container components;
+		private Label label2;
+		private Label label1;
+		private Label LB_15;
+		private Label LB_14;
+		private Label LB_13;
+		private Label LB_12;
+		private Label LB_11;
+		private Label LB_10;
+		private Label LB_9;
+		private Label LB_8;
+		private Label LB_7;
+		private Label LB_6;
+		private Label LB_5;
+		private Label LB_4;
+		private Label LB_3;
+		private Label LB_2;
+		private Label LB_1;
+		private Label LB_0;
+		private TextBox TB_Value;
+		private Button BT_Minus;
+		private Button BT_C;
+		private Button BT_9;
+		private Button BT_7;
+		private Button BT_8;
+		private Button BT_6;
+		private Button BT_4;
+		private Button BT_5;
+		private Button BT_3;
+		private Button BT_2;
+		private Button BT_1;
+		private Button BT_0;
+		private Button BT_Cancel;
+		private Button BT_Ok;
+	}
+}

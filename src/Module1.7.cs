@@ -1,0 +1,1123 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization;
+using System.Windows.Forms.DataVisualization.Charting;
+using std;
+
+internal partial class Module1
+{
+    [FixedAddressValueType]
+    internal static int hhb = 32;
+    [FixedAddressValueType]
+    internal static double hhd;
+    [FixedAddressValueType]
+    internal static double hhf = double.PositiveInfinity;
+    [FixedAddressValueType]
+    internal static vc_attributes.AccessType hhh = vc_attributes.AccessType.ReadWrite;
+    [FixedAddressValueType]
+    internal static vc_attributes.AccessType hhj = vc_attributes.AccessType.Write;
+    [FixedAddressValueType]
+    internal static vc_attributes.AccessType hhl = vc_attributes.AccessType.Read;
+    [FixedAddressValueType]
+    internal static vc_attributes.AccessType hhn = vc_attributes.AccessType.NoAccess;
+    [FixedAddressValueType]
+    internal static vc_attributes.YesNoMaybe hhp = vc_attributes.YesNoMaybe.Maybe;
+    [FixedAddressValueType]
+    internal static vc_attributes.YesNoMaybe hhr = vc_attributes.YesNoMaybe.No;
+    [FixedAddressValueType]
+    internal static vc_attributes.YesNoMaybe hht = vc_attributes.YesNoMaybe.Yes;
+
+    /// <summary>
+    /// Copies whole 36-byte elements from [_First, _Last) to _Dest. The leading part goes through
+    /// pkb and the two ints at +28 and +32 are copied directly. An empty range copies nothing. The
+    /// return value is the end of the destination range.
+    /// </summary>
+    internal unsafe static Struct_Drive_Language* zen(
+        Struct_Drive_Language* _First, 
+        Struct_Drive_Language* _Last, 
+        Struct_Drive_Language* _Dest, 
+        std._Nonscalar_ptr_iterator_tag __formal)
+    {	// copy [_First, _Last) to [_Dest, ...), not vectorized
+        if (_First != _Last)
+            do
+            {
+                pkb((std.un*)_Dest, (std.un*)_First, 0U, 0xFFFFFFFFU);
+                *(int*)((byte*)_Dest + 28) = *(int*)((byte*)_First + 28);
+                *(int*)((byte*)_Dest + 32) = *(int*)((byte*)_First + 32);
+                // 36/4 ints is one 36-byte element, so the step size must match the element
+                // layout.
+                _Dest = (Struct_Drive_Language*)((int*)_Dest + 36 / 4);
+                _First = (Struct_Drive_Language*)((int*)_First + 36 / 4);
+            }
+            while (_First != _Last);
+        return _Dest;
+    }
+    internal unsafe static Struct_Drive_Language* zgq(
+        Struct_Drive_Language* _First, 
+        Struct_Drive_Language* _Last, 
+        Struct_Drive_Language* _Dest, 
+        std.agq* _Al)
+    {
+        // Forwards with a non-scalar tag, so elements are copied one at a time and never as raw
+        // blocks.
+        return zjw(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
+    }
+    internal unsafe static Struct_Drive_Version* zgr(
+        std.aff _First, 
+        std.aff _Last, 
+        Struct_Drive_Version* _Dest, 
+        std.ags* _Al)
+    {
+        return zjy(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
+    }
+    internal unsafe static void zgt(Struct_DynamicItem_SubItem* _Ptr)
+    {
+        xtw(_Ptr); return;
+    }
+    internal unsafe static void zgu(Struct_DynamicItem* _Ptr)
+    {
+        xtu(_Ptr); return;
+    }
+    internal unsafe static void zgv(Struct_HWInforItem_SubItem* _Ptr)
+    {
+        xua(_Ptr); return;
+    }
+    internal unsafe static void zgw(Struct_HWInforItem* _Ptr)
+    {
+        xty(_Ptr); return;
+    }
+    internal unsafe static void zgz(Struct_DiagnosisItem* _Ptr)
+    {
+        vzy(_Ptr); return;
+    }
+    internal unsafe static void zha(Struct_Diagnosis_Table* _Ptr)
+    {
+        waa(_Ptr); return;
+    }
+    /// <summary>
+    /// Nothing needs releasing for this type.
+    /// </summary>
+    internal unsafe static void zhb(Struct_DiagRead* _Ptr)
+    {
+        // Empty
+    }
+    internal unsafe static void zhc(Struct_Monitor* _Ptr)
+    {
+        xum(_Ptr); return;
+    }
+    internal unsafe static void zhd(Struct_History* _Ptr)
+    {
+        xuc(_Ptr); return;
+    }
+    /// <summary>
+    /// The word at offset 0 is released only when the value at +20 is 8 or more. The fields are
+    /// then reset to 7, 0 and an empty first short, so calling this twice does not release the same
+    /// memory again.
+    /// </summary>
+    internal unsafe static void zhe(Struct_Drive_Language* _Ptr)
+    {
+        if (8U <= *(uint*)((byte*)_Ptr + 20))
+            delete(*(void**)_Ptr);
+        *(uint*)((byte*)_Ptr + 20) = 7U;
+        *(int*)((byte*)_Ptr + 16) = 0;
+        *((short *)_Ptr) = 0;
+    }
+    internal unsafe static void zhf(Struct_Drive_Version* _Ptr)
+    {
+        xui(_Ptr); return;
+    }
+    internal unsafe static void zhg(Struct_MDI2* _Ptr)
+    {
+        xtg(_Ptr); return;
+    }
+    internal unsafe static void zhh(Struct_DDI2* _Ptr)
+    {
+        xti(_Ptr); return;
+    }
+    internal unsafe static void zhi(Struct_MDI* _Ptr)
+    {
+        // Empty
+    }
+    /// <summary>
+    /// Runs the element cleanup, and when bit 0 of _Flags is set it also frees the storage. The
+    /// pointer is returned either way, so callers must not use it after a delete.
+    /// </summary>
+    internal unsafe static void* zhl(Struct_DynamicItem_SubItem* _Obj, uint _Flags)
+    {
+        xtw(_Obj);
+        if (0U != (_Flags & 1U))
+            delete((void *)_Obj);
+        return (void *)_Obj;
+    }
+    internal unsafe static void* zhm(Struct_DynamicItem* _Obj, uint _Flags)
+    {
+        xtu(_Obj);
+        if (0U != (_Flags & 1U))
+            delete((void *)_Obj);
+        return (void *)_Obj;
+    }
+    internal unsafe static void* zhn(Struct_HWInforItem_SubItem* _Obj, uint _Flags)
+    {
+        xua(_Obj);
+        if (0U != (_Flags & 1U))
+            delete((void *)_Obj);
+        return (void *)_Obj;
+    }
+    internal unsafe static void* zho(Struct_HWInforItem* _Obj, uint _Flags)
+    {
+        xty(_Obj);
+        if (0U != (_Flags & 1U))
+            delete((void *)_Obj);
+        return (void *)_Obj;
+    }
+    internal unsafe static void* zhr(Struct_DiagnosisItem* _Obj, uint _Flags)
+    {
+        vzy(_Obj);
+        if (0U != (_Flags & 1U))
+            delete((void *)_Obj);
+        return (void *)_Obj;
+    }
+    internal unsafe static void* zhs(Struct_Diagnosis_Table* _Obj, uint _Flags)
+    {
+        waa(_Obj);
+        if (0U != (_Flags & 1U))
+            delete((void *)_Obj);
+        return (void *)_Obj;
+    }
+    internal unsafe static void* zht(Struct_Monitor* _Obj, uint _Flags)
+    {
+        xum(_Obj);
+        if (0U != (_Flags & 1U))
+            delete((void *)_Obj);
+        return (void *)_Obj;
+    }
+    internal unsafe static void* zhu(Struct_History* _Obj, uint _Flags)
+    {
+        xuc(_Obj);
+        if (0U != (_Flags & 1U))
+            delete((void *)_Obj);
+        return (void *)_Obj;
+    }
+    /// <summary>
+    /// Same reset as zhe, and bit 0 of _Flags also releases the object itself.
+    /// </summary>
+    internal unsafe static void* zhv(Struct_Drive_Language* _Obj, uint _Flags)
+    {
+        if (8U <= *(uint*)((byte*)_Obj + 20))
+            delete(*(void**)_Obj);
+        *(uint*)((byte*)_Obj + 20) = 7U;
+        *(int*)((byte*)_Obj + 16) = 0;
+        *((short *)_Obj) = 0;
+        if (0U != (_Flags & 1U))
+            delete((void *)_Obj);
+        return (void *)_Obj;
+    }
+    internal unsafe static void* zhw(Struct_Drive_Version* _Obj, uint _Flags)
+    {
+        xui(_Obj);
+        if (0U != (_Flags & 1U))
+            delete((void *)_Obj);
+        return (void *)_Obj;
+    }
+    internal unsafe static void* zhx(Struct_MDI2* _Obj, uint _Flags)
+    {
+        xtg(_Obj);
+        if (0U != (_Flags & 1U))
+            delete((void *)_Obj);
+        return (void *)_Obj;
+    }
+    internal unsafe static void* zhy(Struct_DDI2* _Obj, uint _Flags)
+    {
+        xti(_Obj);
+        if (0U != (_Flags & 1U))
+            delete((void *)_Obj);
+        return (void *)_Obj;
+    }
+    /// <summary>
+    /// Constructs *_Ptr from _Val in place. A null _Ptr skips construction. If xtv throws, the
+    /// finally block frees the storage and the exception propagates.
+    /// </summary>
+    internal unsafe static void ansj(std.afs* _Al, Struct_DynamicItem_SubItem* _Ptr, Struct_DynamicItem_SubItem* _Val)
+    {
+        Struct_DynamicItem_SubItem* _Ptr1;
+        bool constructed = false;
+        
+        _Ptr1 = _Ptr;
+        try
+        {
+            if (_Ptr != null)
+                xtv(_Ptr, _Val);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                delete((void *)_Ptr1, (void *)_Ptr);
+        }
+    }
+    internal unsafe static void ansk(std.afu* _Al, Struct_DynamicItem* _Ptr, Struct_DynamicItem* _Val)
+    {
+        Struct_DynamicItem* _Ptr1;
+        bool constructed = false;
+        
+        _Ptr1 = _Ptr;
+        try
+        {
+            if (_Ptr != null)
+                xtt(_Ptr, _Val);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                delete((void *)_Ptr1, (void *)_Ptr);
+        }
+    }
+    internal unsafe static void ansl(std.afw* _Al, Struct_HWInforItem_SubItem* _Ptr, Struct_HWInforItem_SubItem* _Val)
+    {
+        Struct_HWInforItem_SubItem* _Ptr1;
+        bool constructed = false;
+        
+        _Ptr1 = _Ptr;
+        try
+        {
+            if (_Ptr != null)
+                xtz(_Ptr, _Val);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                delete((void *)_Ptr1, (void *)_Ptr);
+        }
+    }
+    internal unsafe static void ansm(std.afy* _Al, Struct_HWInforItem* _Ptr, Struct_HWInforItem* _Val)
+    {
+        Struct_HWInforItem* _Ptr1;
+        bool constructed = false;
+        
+        _Ptr1 = _Ptr;
+        try
+        {
+            if (_Ptr != null)
+                xtx(_Ptr, _Val);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                delete((void *)_Ptr1, (void *)_Ptr);
+        }
+    }
+    internal unsafe static void ansp(std.age* _Al, Struct_DiagnosisItem* _Ptr, Struct_DiagnosisItem* _Val)
+    {
+        Struct_DiagnosisItem* _Ptr1;
+        bool constructed = false;
+        
+        _Ptr1 = _Ptr;
+        try
+        {
+            if (_Ptr != null)
+                vzx(_Ptr, _Val);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                delete((void *)_Ptr1, (void *)_Ptr);
+        }
+    }
+    internal unsafe static void ansq(std.agi* _Al, Struct_Diagnosis_Table* _Ptr, Struct_Diagnosis_Table* _Val)
+    {
+        Struct_Diagnosis_Table* _Ptr1;
+        bool constructed = false;
+        
+        _Ptr1 = _Ptr;
+        try
+        {
+            if (_Ptr != null)
+                vzz(_Ptr, _Val);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                delete((void *)_Ptr1, (void *)_Ptr);
+        }
+    }
+    internal unsafe static void anss(std.agm* _Al, Struct_Monitor* _Ptr, Struct_Monitor* _Val)
+    {
+        Struct_Monitor* _Ptr1;
+        bool constructed = false;
+        
+        _Ptr1 = _Ptr;
+        try
+        {
+            if (_Ptr != null)
+                xul(_Ptr, _Val);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                delete((void *)_Ptr1, (void *)_Ptr);
+        }
+    }
+    internal unsafe static void anst(std.ago* _Al, Struct_History* _Ptr, Struct_History* _Val)
+    {
+        Struct_History* _Ptr1;
+        bool constructed = false;
+        
+        _Ptr1 = _Ptr;
+        try
+        {
+            if (_Ptr != null)
+                xub(_Ptr, _Val);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                delete((void *)_Ptr1, (void *)_Ptr);
+        }
+    }
+    internal unsafe static void answ(std.agu* _Al, Struct_MDI2* _Ptr, Struct_MDI2* _Val)
+    {
+        Struct_MDI2* _Ptr1;
+        bool constructed = false;
+        
+        _Ptr1 = _Ptr;
+        try
+        {
+            if (_Ptr != null)
+                xtf(_Ptr, _Val);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                delete((void *)_Ptr1, (void *)_Ptr);
+        }
+    }
+    internal unsafe static void ansx(std.agw* _Al, Struct_DDI2* _Ptr, Struct_DDI2* _Val)
+    {
+        Struct_DDI2* _Ptr1;
+        bool constructed = false;
+        
+        _Ptr1 = _Ptr;
+        try
+        {
+            if (_Ptr != null)
+                xth(_Ptr, _Val);
+            constructed = true;
+        }
+        finally
+        {
+            if (!constructed)
+                delete((void *)_Ptr1, (void *)_Ptr);
+        }
+    }
+    internal unsafe static Struct_Parameter* zia(Struct_Parameter* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_DynamicItem_SubItem* zib(Struct_DynamicItem_SubItem* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_DynamicItem* zic(Struct_DynamicItem* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_HWInforItem_SubItem* zid(Struct_HWInforItem_SubItem* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_HWInforItem* zie(Struct_HWInforItem* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_MonitorItem* zif(Struct_MonitorItem* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_HistoryItem* zig(Struct_HistoryItem* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_DiagnosisItem* zih(Struct_DiagnosisItem* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_Diagnosis_Table* zii(Struct_Diagnosis_Table* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_DiagRead* zij(Struct_DiagRead* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_Monitor* zik(Struct_Monitor* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_History* zil(Struct_History* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_Drive_Language* zim(Struct_Drive_Language* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_Drive_Version* zin(Struct_Drive_Version* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_MDI2* zio(Struct_MDI2* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_DDI2* zip(Struct_DDI2* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_MDI* ziq(Struct_MDI* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static Struct_Drive_ModelFW* zir(Struct_Drive_ModelFW* _Arg)
+    {
+        return _Arg;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag zis(std.aew* __formal, Struct_Parameter** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag ziu(std.aex* __formal, Struct_DynamicItem_SubItem** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag ziw(std.afg* __formal, Struct_DynamicItem** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag ziy(std.aey* __formal, Struct_HWInforItem_SubItem** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag zja(std.afh* __formal, Struct_HWInforItem** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag zjc(std.aez* __formal, Struct_MonitorItem** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag zjf(std.afa* __formal, Struct_HistoryItem** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag zji(std.afi* __formal, Struct_DiagnosisItem** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag zjk(std.afb* __formal, int** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag zjm(std.afj* __formal, Struct_Diagnosis_Table** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag zjo(std.afk* __formal, Struct_DiagRead** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag zjq(std.afc* __formal, Struct_Monitor** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag zjs(std.afd* __formal, Struct_History** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag zju(std.afe* __formal, Struct_Drive_Language** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static _Nonscalar_ptr_iterator_tag zjx(std.aff* __formal, Struct_Drive_Version** __formal0)
+    {
+        var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
+    }
+    internal unsafe static Struct_Parameter* zjz(std.aew* _Myptr)
+    {
+        return *((Struct_Parameter**)_Myptr);
+    }
+    /// <summary>
+    /// Moves the iterator forward by one element, here 420 bytes. The other step helpers do the
+    /// same with their own element sizes.
+    /// </summary>
+    internal unsafe static std.aew* zka(std.aew* _Myptr)
+    {
+        *((int *)_Myptr) += 420;
+        return _Myptr;
+    }
+    internal unsafe static Struct_DynamicItem_SubItem* zkb(std.aex* _Myptr)
+    {
+        return *((Struct_DynamicItem_SubItem**)_Myptr);
+    }
+    internal unsafe static std.aex* zkc(std.aex* _Myptr)
+    {
+        *((int *)_Myptr) += 84;
+        return _Myptr;
+    }
+    internal unsafe static Struct_HWInforItem_SubItem* zkd(std.aey* _Myptr)
+    {
+        return *((Struct_HWInforItem_SubItem**)_Myptr);
+    }
+    internal unsafe static std.aey* zke(std.aey* _Myptr)
+    {
+        *((int *)_Myptr) += 84;
+        return _Myptr;
+    }
+    internal unsafe static Struct_MonitorItem* zkf(std.aez* _Myptr)
+    {
+        return *((Struct_MonitorItem**)_Myptr);
+    }
+    internal unsafe static std.aez* zkg(std.aez* _Myptr)
+    {
+        *((int *)_Myptr) += 168;
+        return _Myptr;
+    }
+    internal unsafe static Struct_HistoryItem* zkh(std.afa* _Myptr)
+    {
+        return *((Struct_HistoryItem**)_Myptr);
+    }
+    internal unsafe static std.afa* zki(std.afa* _Myptr)
+    {
+        *((int *)_Myptr) += 112;
+        return _Myptr;
+    }
+    internal unsafe static int* zkj(std.afb* _Myptr)
+    {
+        return *((int**)_Myptr);
+    }
+    internal unsafe static std.afb* zkk(std.afb* _Myptr)
+    {
+        *((int *)_Myptr) += 4;
+        return _Myptr;
+    }
+    internal unsafe static Struct_Monitor* zkl(std.afc* _Myptr)
+    {
+        return *((Struct_Monitor**)_Myptr);
+    }
+    internal unsafe static std.afc* zkm(std.afc* _Myptr)
+    {
+        *((int *)_Myptr) += 72;
+        return _Myptr;
+    }
+    internal unsafe static Struct_History* zkn(std.afd* _Myptr)
+    {
+        return *((Struct_History**)_Myptr);
+    }
+    internal unsafe static std.afd* zko(std.afd* _Myptr)
+    {
+        *((int *)_Myptr) += 72;
+        return _Myptr;
+    }
+    internal unsafe static Struct_Drive_Language* zkp(std.afe* _Myptr)
+    {
+        return *((Struct_Drive_Language**)_Myptr);
+    }
+    internal unsafe static std.afe* zkq(std.afe* _Myptr)
+    {
+        *((int *)_Myptr) += 36;
+        return _Myptr;
+    }
+    internal unsafe static Struct_Drive_Version* zkr(std.aff* _Myptr)
+    {
+        return *((Struct_Drive_Version**)_Myptr);
+    }
+    internal unsafe static std.aff* zks(std.aff* _Myptr)
+    {
+        *((int *)_Myptr) += 44;
+        return _Myptr;
+    }
+    internal unsafe static Struct_DynamicItem* zkt(std.afg* _Myptr)
+    {
+        return *((Struct_DynamicItem**)_Myptr);
+    }
+    internal unsafe static std.afg* zku(std.afg* _Myptr)
+    {
+        *((int *)_Myptr) += 72;
+        return _Myptr;
+    }
+    /// <summary>
+    /// Iterators compare only by their pointer value, so both must point into the same range.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool zkv(std.afg* _Myptr, std.afg* _Right)
+    {
+        return *((int *)_Myptr) != *((int *)_Right);
+    }
+    internal unsafe static Struct_HWInforItem* zkw(std.afh* _Myptr)
+    {
+        return *((Struct_HWInforItem**)_Myptr);
+    }
+    internal unsafe static std.afh* zkx(std.afh* _Myptr)
+    {
+        *((int *)_Myptr) += 72;
+        return _Myptr;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool zky(std.afh* _Myptr, std.afh* _Right)
+    {
+        return *((int *)_Myptr) != *((int *)_Right);
+    }
+    internal unsafe static Struct_DiagnosisItem* zkz(std.afi* _Myptr)
+    {
+        return *((Struct_DiagnosisItem**)_Myptr);
+    }
+    internal unsafe static std.afi* zla(std.afi* _Myptr)
+    {
+        *((int *)_Myptr) += 300;
+        return _Myptr;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool zlb(std.afi* _Myptr, std.afi* _Right)
+    {
+        return *((int *)_Myptr) != *((int *)_Right);
+    }
+    internal unsafe static Struct_Diagnosis_Table* zlc(std.afj* _Myptr)
+    {
+        return *((Struct_Diagnosis_Table**)_Myptr);
+    }
+    internal unsafe static std.afj* zld(std.afj* _Myptr)
+    {
+        *((int *)_Myptr) += 76;
+        return _Myptr;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool zle(std.afj* _Myptr, std.afj* _Right)
+    {
+        return *((int *)_Myptr) != *((int *)_Right);
+    }
+    internal unsafe static Struct_DiagRead* zlf(std.afk* _Myptr)
+    {
+        return *((Struct_DiagRead**)_Myptr);
+    }
+    internal unsafe static std.afk* zlg(std.afk* _Myptr)
+    {
+        *((int *)_Myptr) += 8;
+        return _Myptr;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool zlh(std.afk* _Myptr, std.afk* _Right)
+    {
+        return *((int *)_Myptr) != *((int *)_Right);
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool zli(std.afg* _Myptr, std.afg* _Right)
+    {
+        return *((int *)_Myptr) == *((int *)_Right);
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool zlj(std.afh* _Myptr, std.afh* _Right)
+    {
+        return *((int *)_Myptr) == *((int *)_Right);
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool zlk(std.afi* _Myptr, std.afi* _Right)
+    {
+        return *((int *)_Myptr) == *((int *)_Right);
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool zll(std.afj* _Myptr, std.afj* _Right)
+    {
+        return *((int *)_Myptr) == *((int *)_Right);
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal unsafe static bool zlm(std.afk* _Myptr, std.afk* _Right)
+    {
+        return *((int *)_Myptr) == *((int *)_Right);
+    }
+    internal unsafe static void zln(std.afg* _Myptr, std.afg* _Right)
+    {
+        // Empty
+    }
+    internal unsafe static void zlo(std.afh* _Myptr, std.afh* _Right)
+    {
+        // Empty
+    }
+    internal unsafe static void zlp(std.afi* _Myptr, std.afi* _Right)
+    {
+        // Empty
+    }
+    internal unsafe static void zlq(std.afj* _Myptr, std.afj* _Right)
+    {
+        // Empty
+    }
+    internal unsafe static void zlr(std.afk* _Myptr, std.afk* _Right)
+    {
+        // Empty
+    }
+    internal unsafe static void zls(std.agg* _Alval, int* _Pdest)
+    {
+    }
+    internal unsafe static void zlt(std.agg* _Alval, int* _Ptr)
+    {
+    }
+    internal unsafe static void zlu(int* _Ptr)
+    {
+    }
+    /// <summary>
+    /// The zz helpers put the statics back to their declared starting values. zzj copies hhf, so
+    /// zzi must run before it for hhd to be infinity.
+    /// </summary>
+    internal static void zzb()
+    {
+        hht = vc_attributes.YesNoMaybe.Yes;
+    }
+    internal static void zzc()
+    {
+        hhr = vc_attributes.YesNoMaybe.No;
+    }
+    internal static void zzd()
+    {
+        hhp = vc_attributes.YesNoMaybe.Maybe;
+    }
+    internal static void zze()
+    {
+        hhn = vc_attributes.AccessType.NoAccess;
+    }
+    internal static void zzf()
+    {
+        hhl = vc_attributes.AccessType.Read;
+    }
+    internal static void zzg()
+    {
+        hhj = vc_attributes.AccessType.Write;
+    }
+    internal static void zzh()
+    {
+        hhh = vc_attributes.AccessType.ReadWrite;
+    }
+    internal static void zzi()
+    {
+        hhf = double.PositiveInfinity;
+    }
+    internal static void zzj()
+    {
+        hhd = hhf;
+    }
+    internal static void zzw()
+    {
+        hhb = 32;
+    }
+    /// <summary>
+    /// Clears the receive index, tick counter and frame state, and sets the silent-gap threshold to
+    /// 4 ticks. Call it before the first receive.
+    /// </summary>
+    internal unsafe static void tmUART_VariableInitial(Struct_TMUART* uart)
+    {
+        *(int*)((byte*)uart + 1332) = 0;
+        *(int*)((byte*)uart + 1336) = 0;
+        *(int*)((byte*)uart + 1384) = 0;
+        *(sbyte*)((byte*)uart + 1360) = 0;
+        *(int*)((byte*)uart + 1344) = 0;
+        *(int*)((byte*)uart + 1388) = 0;
+        *(int*)((byte*)uart + 1340) = 0;
+        *(int*)((byte*)uart + 1412) = 4;
+        return;
+    }
+    /// <summary>
+    /// Call this on a regular tick. The counter at +1384 counts ticks. While a frame is open (+1400
+    /// nonzero), it is closed once more ticks than the threshold at +1412 have passed since the
+    /// last byte. That threshold starts at 4 in tmUART_VariableInitial.
+    /// </summary>
+    internal unsafe static void tmUART_CheckRTUframe(Struct_TMUART* uart)
+    {
+        uint nowtTime;
+    
+        *(int*)((byte*)uart + 1384) = *(int*)((byte*)uart + 1384) + 1;
+        nowtTime = ((uint)*(int*)((byte*)uart + 1384));
+        if (0 != *(int*)((byte*)uart + 1400))
+        {
+            *(int*)((byte*)uart + 1408) = ((int)nowtTime);
+            // The unsigned subtraction keeps the gap correct when the tick counter wraps past int
+            // range.
+            if ((nowtTime - ((uint)*(int*)((byte*)uart + 1404))) > ((uint)*(int*)((byte*)uart + 1412)))
+            {
+                *(int*)((byte*)uart + 1400) = 0;
+                *(int*)((byte*)uart + 1392) = *(int*)((byte*)uart + 1332);
+                *(int*)((byte*)uart + 1332) = 0;
+                *(int*)((byte*)uart + 1344) = 2;
+            }
+        }
+    }
+    internal unsafe static sbyte tmUART_CheckASCII_LRC(byte* data, int data_num)
+    {
+        byte first_char_buffer;
+        byte second_char_buffer;
+        byte* pp;
+        byte sec4char;
+        byte sec1char;
+        uint count;
+        byte lrc;
+        int loop_times;
+    
+        lrc = 0;
+        // Skips the leading ':' at index 0 and the last four characters, which are the two LRC
+        // characters and the two end characters. Example: data_num 11 gives (11-5)/2 = 3 byte
+        // pairs at indexes 1..6, and the LRC pair sits at indexes 7 and 8.
+        loop_times = ((data_num - 5) / 2);
+        if (0 < loop_times)
+        {
+            pp = &data[1];
+            count = ((uint)loop_times);
+            do
+            {
+                second_char_buffer = pp[1];
+                first_char_buffer = *pp;
+                sec1char = 0;
+                sec4char = 0;
+                // Hex characters above '@' decode as 'A'-'F' (65-55=10), and those below ':'
+                // decode as '0'-'9'. Only uppercase letters give 10..15. Any other character
+                // leaves its nibble at 0.
+                if (first_char_buffer > 64U)
+                    sec4char = ((byte)((first_char_buffer - 55U) * 16U));
+                if (first_char_buffer < 58U)
+                    sec4char = ((byte)((first_char_buffer - 48U) * 16U));
+                if (second_char_buffer > 64U)
+                    sec1char = ((byte)(second_char_buffer - 55U));
+                if (second_char_buffer < 58U)
+                    sec1char = ((byte)(second_char_buffer - 48U));
+                // The sum is kept in a byte, so it wraps mod 256 on every step.
+                lrc = ((byte)(((uint)(sec4char + sec1char) + ((uint)lrc))));
+                pp += 2;
+                --count;
+            }
+            while (0 < count);
+        }
+        // Valid when the decoded LRC pair plus the running sum wraps to 0 mod 256. It returns 1
+        // for a match and 0 otherwise.
+        return ((sbyte)(((byte)(tmUART_ASCII2UNCHAR(data[data_num - 4], data[data_num - 3]) + lrc)) == 0 ? 1 : 0));
+    }
+    internal unsafe static void tmUART_CalculateCRC(byte* src, int data_lengh, byte* dec)
+    {
+        uint CRC_16;
+        byte bit;
+        int index = 0;
+    
+        // CRC-16 with the 0xFFFF start value and the reflected polynomial 0xA001 (40961), as
+        // Modbus RTU uses. A zero or negative length writes FF FF.
+        CRC_16 = 65535U;
+        if (0 < data_lengh)
+        {
+            do
+            {
+                // Each input byte is folded in and then shifted eight times. The eight blocks
+                // below are one per bit and must stay together.
+                CRC_16 = CRC_16 ^ src[((index))];
+                bit = ((byte)(CRC_16 & 1));
+                CRC_16 = CRC_16 >> 1;
+                if (1 == bit)
+                     CRC_16 = CRC_16 ^ 40961U;
+                bit = ((byte)(CRC_16 & 1));
+                CRC_16 = CRC_16 >> 1;
+                if (1 == bit)
+                     CRC_16 = CRC_16 ^ 40961U;
+                bit = ((byte)(CRC_16 & 1));
+                CRC_16 = CRC_16 >> 1;
+                if (1 == bit)
+                     CRC_16 = CRC_16 ^ 40961U;
+                bit = ((byte)(CRC_16 & 1));
+                CRC_16 = CRC_16 >> 1;
+                if (1 == bit)
+                     CRC_16 = CRC_16 ^ 40961U;
+                bit = ((byte)(CRC_16 & 1));
+                CRC_16 = CRC_16 >> 1;
+                if (1 == bit)
+                     CRC_16 = CRC_16 ^ 40961U;
+                bit = ((byte)(CRC_16 & 1));
+                CRC_16 = CRC_16 >> 1;
+                if (1 == bit)
+                     CRC_16 = CRC_16 ^ 40961U;
+                bit = ((byte)(CRC_16 & 1));
+                CRC_16 = CRC_16 >> 1;
+                if (1 == bit)
+                     CRC_16 = CRC_16 ^ 40961U;
+                bit = ((byte)(CRC_16 & 1));
+                CRC_16 = CRC_16 >> 1;
+                if (1 == bit)
+                     CRC_16 = CRC_16 ^ 40961U;
+                ++index;
+            }
+            while (index < data_lengh);
+        }
+        *((sbyte *)(dec + 1)) = ((sbyte)(CRC_16 >> 8));
+        *((sbyte *)dec) = ((sbyte)CRC_16);
+    }
+    /// <summary>
+    /// Turns two uppercase hex characters into one byte, with the first argument as the high
+    /// nibble. Example: '3','A' gives 0x3A = 58.
+    /// </summary>
+    internal static byte tmUART_ASCII2UNCHAR(byte char_buffer_1, byte char_buffer_0)
+    {
+        byte char_buffer = 0;
+        byte second_char_buffer;
+    
+        second_char_buffer = 0;
+        if (char_buffer_1 > 64)
+            char_buffer = ((byte)(((uint)(byte)(char_buffer_1 - 55) * 16)));
+        if (char_buffer_1 < 58)
+            char_buffer = ((byte)(((uint)(byte)(char_buffer_1 - 48) * 16)));
+        if (char_buffer_0 > 64)
+            second_char_buffer = ((byte)(char_buffer_0 - 55));
+        if (char_buffer_0 < 58)
+            second_char_buffer = ((byte)(char_buffer_0 - 48));
+        return (((byte)(((uint)char_buffer + ((uint)second_char_buffer)))));
+    }
+    /// <summary>
+    /// Writes the low-nibble character first and the high-nibble character second, the reverse of
+    /// reading order. Example: 0x3A gives final_char[0]='A' and final_char[1]='3'.
+    /// </summary>
+    internal unsafe static void tmUART_UNCHAR2ASCII(byte char_buffer, byte* final_char)
+    {
+        sbyte first_char_buffer;
+        sbyte second_char_buffer;
+    
+        first_char_buffer = ((sbyte)((byte)(char_buffer >> 4)));
+        // Equals char_buffer & 0x0F, so each nibble is 0..15. Values above 9 map to 'A'-'F' (+55)
+        // and the rest to '0'-'9' (+48).
+        second_char_buffer = ((sbyte)(((byte)(char_buffer)) - (16 * ((sbyte)first_char_buffer))));
+        if (((sbyte)first_char_buffer) > 9)
+             first_char_buffer = ((sbyte)(((sbyte)first_char_buffer) + 55));
+        else
+             first_char_buffer = ((sbyte)(((sbyte)first_char_buffer) + 48));
+        if (((sbyte)second_char_buffer) > 9)
+             second_char_buffer = ((sbyte)(((sbyte)second_char_buffer) + 55));
+        else
+             second_char_buffer = ((sbyte)(((sbyte)second_char_buffer) + 48));
+        *((byte *)final_char) = ((byte)second_char_buffer);
+        *((byte *)(final_char + 1)) = ((byte)first_char_buffer);
+    }
+    /// <summary>
+    /// Copies pending serial bytes into the receive buffer at the start of uart, using the int at
+    /// +1332 as the write index. When 666 or more bytes are waiting, nothing is read in this call
+    /// and the bytes stay in the port.
+    /// </summary>
+    internal unsafe static void tmUART_DataReceived(System.IO.Ports.SerialPort serialPort, Struct_TMUART* uart, int mode)
+    {
+        int size_buffer;
+        int buffer_count;
+        int inBuffercount;
+        size_buffer = serialPort.BytesToRead;
+        var buffer = new byte[size_buffer];
+        if (size_buffer < 666)
+        {
+            serialPort.Read(buffer, 0, size_buffer);
+            for (buffer_count = 0; buffer_count < size_buffer; ++buffer_count)
+            {
+                ((byte*)uart)[*(int*)((byte*)uart + 1332)] = buffer[buffer_count];
+                *(int*)((byte*)uart + 1332) += 1;
+                inBuffercount = *(int*)((byte*)uart + 1332);
+                // Any mode other than 1 frames by character: ':' starts a frame and LF ends it.
+                // Mode 1 has no delimiters and only stamps the time of the last byte, so
+                // tmUART_CheckRTUframe can end the frame after a silent gap.
+                if (mode != 1)
+                {
+                    switch (buffer[buffer_count])
+                    {
+                        // ':' is kept at index 0 and the next byte goes to index 1. Any partial
+                        // frame before it is dropped.
+                        case 58:
+                            *(byte*)uart = 58;
+                            *(int*)((byte*)uart + 1332) = 1;
+                            // The continue statements skip the wrap check below. The ':' and LF
+                            // paths have already reset the index.
+                            continue;
+                        // Records the frame length including the LF, rewinds the index and sets
+                        // the state at +1344 to 2 for the consumer.
+                        case 10:
+                            *(int*)((byte*)uart + 1392) = inBuffercount;
+                            *(int*)((byte*)uart + 1332) = 0;
+                            *(int*)((byte*)uart + 1344) = 2;
+                            continue;
+                    }
+                }
+                else
+                {
+                    *(int*)((byte*)uart + 1400) = 1;
+                    *(int*)((byte*)uart + 1404) = *(int*)((byte*)uart + 1384);
+                }
+                // Once the index reaches 666 it wraps to 0, so writes stay inside the 666-byte
+                // area. An unterminated frame is then overwritten from the start.
+                if (inBuffercount >= 666)
+                    *(int*)((byte*)uart + 1332) = 0;
+            }
+        }
+    }
+    /// <summary>
+    /// Raises and then drops DTR to give a single pulse on the line.
+    /// </summary>
+    internal static void tmUART_Transmit_ResetSignal(System.IO.Ports.SerialPort serialPort)
+    {
+        serialPort.DtrEnable = true;
+        serialPort.DtrEnable = false;
+    }
+    /// <summary>
+    /// Decodes 'number' 16-bit values from the ASCII frame. Each value takes four hex characters
+    /// starting at byte 7 of the receive buffer, with the first pair as the high byte. Example:
+    /// "12AB" gives 0x12AB = 4779. Results are always 0..65535.
+    /// </summary>
+    internal unsafe static void tmUART_ReceivedData_Process_ASCII(Struct_TMUART* uart, int* dst, int number)
+    {
+        byte* pWordL;
+        byte byte3;
+        byte byte2;
+        byte byte1;
+        byte byte0;
+        int count = 0;
+    
+        if (0 < number)
+        {
+            pWordL = (byte*)uart + 7;
+            do
+            {
+                byte0 = pWordL[1];
+                byte3 = pWordL[0];
+                byte temp0;
+                byte temp1 = 0;
+                temp0 = 0;
+                if (byte3 > 64)
+                    temp0 = ((byte)(((uint)(byte)(byte3 - 55) * 16)));
+                if (byte3 < 58)
+                    temp0 = ((byte)(((uint)(byte)(byte3 - 48) * 16)));
+                if (byte0 > 64)
+                    temp1 = ((byte)(byte0 - 55));
+                if (byte0 < 58)
+                    temp1 = ((byte)(byte0 - 48));
+                byte HP = ((byte)(((uint)temp0 + ((uint)temp1))));
+                byte1 = pWordL[3];
+                byte2 = pWordL[2];
+                byte LP = 0;
+                byte temp4 = 0;
+                if (byte2 > 64)
+                    temp4 = ((byte)(((uint)(byte)(byte2 - 55) * 16)));
+                if (byte2 < 58)
+                    temp4 = ((byte)(((uint)(byte)(byte2 - 48) * 16)));
+                if (byte1 > 64)
+                    LP = ((byte)(byte1 - 55));
+                if (byte1 < 58)
+                    LP = ((byte)(byte1 - 48));
+                dst[count] = ((byte)(temp4 + LP)) + (256 * HP);
+                ++count;
+                // Moves on by four characters, which is one decoded word.
+                pWordL += 4;
+            }
+            while (count < number);
+        }
+    }
+}
