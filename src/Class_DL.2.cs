@@ -5,14 +5,8 @@ using System.Windows.Forms;
 /// <summary>
 /// Disposing leaves Stream_Writer open; whoever opens the writer must close it.
 /// </summary>
-public class Class_DL : IDisposable
+public partial class Class_DL : IDisposable
 {
-    public int State;
-
-    public StreamWriter Stream_Writer;
-
-    public string Filename;
-
     public string CurrentTime;
 
     public Class_DL()

@@ -5,7 +5,7 @@ using System.IO;
  */
 
 // データロガー用クラス
-public class Class_DL
+public partial class Class_DL
 {
     /// <summary>
     /// 1 while Stream_Writer is open; tmDL_Stop sets 0 and closes it.

@@ -11,10 +11,6 @@ internal partial class Module1
 	[FixedAddressValueType]
 	internal unsafe static locale.facet* guk;
 
-	[DllImport("MSVCR100.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "memmove", SetLastError = true)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void* memmove(void* p0, void* p1, uint p2);
-
 	/// <summary>
 	/// Copies whole MonitorItem records: each record is 168 bytes, made of 6 fields of 28 bytes,
 	/// and each field is copied by pkb. Returns the address just past the last written record; an

@@ -1,6 +1,5 @@
 namespace A_HMI_V3_00
 {
-    using COMM_Process_Lib;
     using System;
     using System.ComponentModel;
     using System.Drawing;
