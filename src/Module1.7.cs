@@ -1120,4 +1120,145 @@ internal partial class Module1
             while (count < number);
         }
     }
+    internal static System.IO.Ports.SerialPort SerialPort1 = new System.IO.Ports.SerialPort("/dev/ttyUSB0", 115200);
+    internal unsafe static Struct_TMUART* UART = tmUART_Allocate();
+    /// <summary>
+    /// 0 = Modbus ASCII, 1 = Modbus RTU; the mode of tmUART_DataReceived.
+    /// </summary>
+    internal static int ProtocolMode;
+    internal static int SlaveID = 17;
+    internal static bool IsRS485;
+    /// <summary>
+    /// The Driver Model chosen in Advanced Settings, kept for the run.
+    /// </summary>
+    internal static string DriverType = "Auto";
+    internal static string DriverVersion = "Auto";
+
+    internal unsafe static Struct_TMUART* tmUART_Allocate()
+    {
+        Struct_TMUART* uart = (Struct_TMUART*)Marshal.AllocHGlobal(sizeof(Struct_TMUART));
+        *uart = default(Struct_TMUART);
+        tmUART_VariableInitial(uart);
+        return uart;
+    }
+
+    /// <summary>
+    /// ASCII: ':' + hex pairs + LRC + CR LF. RTU: the bytes + CRC16, low byte first.
+    /// </summary>
+    internal unsafe static byte[] tmUART_BuildRequest(int slave, int function, byte[] data)
+    {
+        byte[] raw = new byte[data.Length + 2];
+        raw[0] = (byte)slave;
+        raw[1] = (byte)function;
+        System.Array.Copy(data, 0, raw, 2, data.Length);
+        if (ProtocolMode == 1)
+        {
+            byte[] frame = new byte[raw.Length + 2];
+            System.Array.Copy(raw, frame, raw.Length);
+            fixed (byte* src = raw, dec = &frame[raw.Length])
+            {
+                tmUART_CalculateCRC(src, raw.Length, dec);
+            }
+            return frame;
+        }
+        byte[] ascii = new byte[raw.Length * 2 + 5];
+        byte lrc = 0;
+        byte* pair = stackalloc byte[2];
+        for (int i = 0; i <= raw.Length; i++)
+        {
+            byte value = (i < raw.Length) ? raw[i] : (byte)(-lrc);
+            if (i < raw.Length)
+                lrc += value;
+            tmUART_UNCHAR2ASCII(value, pair);
+            ascii[1 + 2 * i] = pair[1];
+            ascii[2 + 2 * i] = pair[0];
+        }
+        ascii[0] = 58;
+        ascii[ascii.Length - 2] = 13;
+        ascii[ascii.Length - 1] = 10;
+        return ascii;
+    }
+
+    /// <summary>
+    /// Sends one request to the slave and waits for the checked reply; returns its bytes from the
+    /// slave ID on, without LRC/CRC.
+    /// </summary>
+    internal unsafe static byte[] tmUART_Transaction(int function, byte[] data)
+    {
+        if (!SerialPort1.IsOpen)
+            throw new System.InvalidOperationException("The port " + SerialPort1.PortName + " is not open.");
+        byte[] request = tmUART_BuildRequest(SlaveID, function, data);
+        SerialPort1.DiscardInBuffer();
+        tmUART_VariableInitial(UART);
+        UART->dwRTUFrameOpen = 0;
+        SerialPort1.Write(request, 0, request.Length);
+        System.DateTime limit = System.DateTime.Now.AddMilliseconds(1000);
+        while (UART->dwFrameState != 2)
+        {
+            if (System.DateTime.Now > limit)
+                throw new System.TimeoutException("No reply from the drive.");
+            System.Threading.Thread.Sleep(2);
+            if (SerialPort1.BytesToRead > 0)
+                tmUART_DataReceived(SerialPort1, UART, ProtocolMode);
+            if (ProtocolMode == 1)
+                tmUART_CheckRTUframe(UART);
+        }
+        UART->dwFrameState = 0;
+        byte* rx = (byte*)UART;
+        int length = UART->dwFrameLength;
+        byte[] reply;
+        if (ProtocolMode == 1)
+        {
+            byte* crc = stackalloc byte[2];
+            tmUART_CalculateCRC(rx, length - 2, crc);
+            if (length < 5 || crc[0] != rx[length - 2] || crc[1] != rx[length - 1])
+                throw new System.IO.InvalidDataException("CRC error in the drive's reply.");
+            reply = new byte[length - 2];
+            for (int i = 0; i < reply.Length; i++)
+                reply[i] = rx[i];
+        }
+        else
+        {
+            if (length < 11 || tmUART_CheckASCII_LRC(rx, length) == 0)
+                throw new System.IO.InvalidDataException("LRC error in the drive's reply.");
+            reply = new byte[(length - 5) / 2];
+            for (int i = 0; i < reply.Length; i++)
+                reply[i] = tmUART_ASCII2UNCHAR(rx[1 + 2 * i], rx[2 + 2 * i]);
+        }
+        if (reply[1] != function)
+            throw new System.IO.IOException("The drive answered with Modbus exception " + reply[2] + ".");
+        return reply;
+    }
+
+    /// <summary>
+    /// Reads count holding registers (function 03); each value is 0..65535.
+    /// </summary>
+    internal unsafe static int[] tmUART_ReadRegisters(int address, int count)
+    {
+        byte[] reply = tmUART_Transaction(3, new byte[] { (byte)(address >> 8), (byte)address, (byte)(count >> 8), (byte)count });
+        if (reply[2] != count * 2)
+            throw new System.IO.InvalidDataException("The drive's reply has the wrong length.");
+        int[] values = new int[count];
+        if (ProtocolMode == 1)
+        {
+            for (int i = 0; i < count; i++)
+                values[i] = reply[3 + 2 * i] * 256 + reply[4 + 2 * i];
+        }
+        else
+        {
+            fixed (int* dst = values)
+            {
+                tmUART_ReceivedData_Process_ASCII(UART, dst, count);
+            }
+        }
+        return values;
+    }
+
+    /// <summary>
+    /// Writes one register (function 06).
+    /// </summary>
+    internal static void tmUART_WriteRegister(int address, int value)
+    {
+        tmUART_Transaction(6, new byte[] { (byte)(address >> 8), (byte)address, (byte)(value >> 8), (byte)value });
+    }
 }

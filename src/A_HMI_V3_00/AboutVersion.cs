@@ -113,6 +113,11 @@ namespace A_HMI_V3_00
             PerformLayout() ;
         }
 
+        private void AboutVersion_Load(object sender, EventArgs e)
+        {
+            LB_HMINote.Text = "Information: " + typeof(AboutVersion).Assembly.GetName().Version;
+        }
+
         /// <summary>
         /// Runs for any focused control because KeyPreview is true; only Escape closes the dialog.
         /// </summary>

@@ -163,6 +163,31 @@ namespace A_HMI_V3_00
 		}
 
 
+        private void Advance_L0_Load(object sender, EventArgs e)
+        {
+            ShowDriverInformation(TB_CodeVersion, TB_HW_Version, TB_FW_Version, TB_HW_SN_0);
+        }
+
+        /// <summary>
+        /// Reads Code, Part Number, FW Version and S.N. (4 words at 0x0000) into the boxes in
+        /// decimal. Advance_L1 shows its Driver Information with it too.
+        /// </summary>
+        internal static void ShowDriverInformation(TextBox code, TextBox partNumber, TextBox fwVersion, TextBox sn)
+        {
+            try
+            {
+                int[] info = Module1.tmUART_ReadRegisters(0x0000, 4);
+                code.Text = info[0].ToString();
+                partNumber.Text = info[1].ToString();
+                fwVersion.Text = info[2].ToString();
+                sn.Text = info[3].ToString();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
         private void BT_Exit_Click(object sender, EventArgs e)
         {
             Close();

@@ -232,8 +232,139 @@ namespace A_HMI_V3_00
 
         }
 
+        private void Advance_L1_Load(object sender, EventArgs e)
+        {
+            Advance_L0.ShowDriverInformation(this.TB_CodeVersion, this.TB_HW_Version, this.TB_FW_Version, this.TB_HW_SN_0);
+            try
+            {
+                string[] lines = System.IO.File.ReadAllLines(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HWEEP.csv"));
+                // Line 0 is the header: Page,Address,Index,Item,Description.
+                for (int i = 1; i < lines.Length; i++)
+                {
+                    if (lines[i].Trim().Length == 0)
+                    {
+                        continue;
+                    }
+                    string[] row = lines[i].Split(new char[] { ',' }, 5);
+                    this.HWEEP_Rows.Add(row);
+                    string page = "Page " + row[0];
+                    if (!this.CB_HWInfor.Items.Contains(page))
+                    {
+                        this.CB_HWInfor.Items.Add(page);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            this.CB_HWInfor.SelectedIndex = 0;
+            this.timer1.Start();
+        }
+
+        private void Advance_L1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            this.timer1.Stop();
+        }
+
+        private void CB_WatchTarget_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.LV_HWEEP.Items.Clear();
+            try
+            {
+                foreach (string[] row in this.HWEEP_Rows)
+                {
+                    if ("Page " + row[0] == (string)this.CB_HWInfor.SelectedItem)
+                    {
+                        ListViewItem item = new ListViewItem(new string[] { row[1], row[2], row[3], "", row[4] });
+                        item.Tag = Convert.ToInt32(row[1], 16);
+                        this.LV_HWEEP.Items.Add(item);
+                    }
+                }
+                foreach (ListViewItem item in this.LV_HWEEP.Items)
+                {
+                    this.RefreshValue(item);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            int first, last;
+            unsafe
+            {
+                Module1.tmFM_GetTargetRange(this.LV_HWEEP, &first, &last);
+            }
+            try
+            {
+                for (int i = first; i <= last && i < this.LV_HWEEP.Items.Count; i++)
+                {
+                    this.RefreshValue(this.LV_HWEEP.Items[i]);
+                }
+            }
+            catch (Exception ex)
+            {
+                // Stopped before the MessageBox, whose loop would let the timer tick again.
+                this.timer1.Stop();
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Reads the item's register (its address is in Tag) into the Value column.
+        /// </summary>
+        private void RefreshValue(ListViewItem item)
+        {
+            item.SubItems[3].Text = Module1.tmUART_ReadRegisters((int)item.Tag, 1)[0].ToString();
+        }
+
         private void LV_HWEEP_DoubleClick(object sender, EventArgs e)
         {
+            if (this.LV_HWEEP.SelectedItems.Count == 0)
+            {
+                return;
+            }
+            ListViewItem item = this.LV_HWEEP.SelectedItems[0];
+            try
+            {
+                using (HWEEP_Modifier modifier = new HWEEP_Modifier())
+                {
+                    modifier.Value = Module1.tmUART_ReadRegisters((int)item.Tag, 1)[0];
+                    if (modifier.ShowDialog() != DialogResult.OK)
+                    {
+                        return;
+                    }
+                    Module1.tmUART_WriteRegister((int)item.Tag, modifier.Value);
+                }
+                this.RefreshValue(item);
+                if (!NeedConfigNotice.CancelNotice)
+                {
+                    using (NeedConfigNotice notice = new NeedConfigNotice())
+                    {
+                        notice.ShowDialog();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void BT_Config_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Module1.tmUART_WriteRegister(0x0031, 1);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void ToReset_Parameter_Click(object sender, EventArgs e)
@@ -293,5 +424,9 @@ namespace A_HMI_V3_00
         private System.Windows.Forms.TextBox TB_FW_Version;
         private System.Windows.Forms.TextBox TB_CodeVersion;
         private System.Windows.Forms.TextBox TB_HW_Version;
+        /// <summary>
+        /// The rows of HWEEP.csv: Page, Address, Index, Item, Description.
+        /// </summary>
+        private List<string[]> HWEEP_Rows = new List<string[]>();
     }
 }

@@ -15,6 +15,56 @@ namespace A_HMI_V3_00
             InitializeComponent();
         }
 
+        private void DataMonitor_Load(object sender, EventArgs e)
+        {
+            this.Text = "DataMonitor " + DataType + " H: 0x" + WatchAddress_H.ToString("X4") + " L: 0x" + WatchAddress_L.ToString("X4");
+            State = 1;
+            this.timer1.Start();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                int value;
+                if (DataType == "int32")
+                {
+                    int high = Module1.tmUART_ReadRegisters(WatchAddress_H, 1)[0];
+                    value = (high << 16) | Module1.tmUART_ReadRegisters(WatchAddress_L, 1)[0];
+                }
+                else
+                {
+                    value = (short)Module1.tmUART_ReadRegisters(WatchAddress_L, 1)[0];
+                }
+                this.CT_Monitor.Series["data"].Points.AddXY(Point_X, value);
+                Point_X++;
+            }
+            catch (Exception ex)
+            {
+                // Stopped before the message so the error is shown once; Start resumes.
+                this.timer1.Stop();
+                State = 0;
+                this.BT_Pause.Text = "Start";
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void BT_Pause_Click(object sender, EventArgs e)
+        {
+            if (State == 1)
+            {
+                State = 0;
+                this.timer1.Stop();
+                this.BT_Pause.Text = "Start";
+            }
+            else
+            {
+                State = 1;
+                this.timer1.Start();
+                this.BT_Pause.Text = "Pause";
+            }
+        }
+
         private void BT_Clear_Click(object sender, EventArgs e)
         {
             Point_X = 0;
@@ -25,6 +75,7 @@ namespace A_HMI_V3_00
 
         private void DataMonitor_FormClosing(object sender, FormClosingEventArgs e)
         {
+            this.timer1.Stop();
             this.CT_Monitor.Series["data"].Points.Clear();
         }
 

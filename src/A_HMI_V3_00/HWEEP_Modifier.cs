@@ -15,6 +15,60 @@ namespace A_HMI_V3_00
 			// neither close a modal dialog nor return DialogResult.OK.
 			this.BT_Ok.DialogResult = DialogResult.OK;
 			this.BT_Cancel.DialogResult = DialogResult.Cancel;
+			this.BT_0.Click += this.BT_Digit_Click;
+			this.BT_1.Click += this.BT_Digit_Click;
+			this.BT_2.Click += this.BT_Digit_Click;
+			this.BT_3.Click += this.BT_Digit_Click;
+			this.BT_4.Click += this.BT_Digit_Click;
+			this.BT_5.Click += this.BT_Digit_Click;
+			this.BT_6.Click += this.BT_Digit_Click;
+			this.BT_7.Click += this.BT_Digit_Click;
+			this.BT_8.Click += this.BT_Digit_Click;
+			this.BT_9.Click += this.BT_Digit_Click;
+			this.BT_Minus.Click += this.BT_Minus_Click;
+			this.BT_C.Click += this.BT_C_Click;
+			this.TB_Value.TextChanged += this.TB_Value_TextChanged;
+			this.TB_Value_TextChanged(this, EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// The value in TB_Value: the caller sets the starting value and, after OK, reads the
+		/// entered one (text that is not a number throws here).
+		/// </summary>
+		public int Value
+		{
+			get { return Convert.ToInt32(this.TB_Value.Text); }
+			set { this.TB_Value.Text = Convert.ToString(value); }
+		}
+
+		// The digit buttons' Text is their digit.
+		private void BT_Digit_Click(object sender, EventArgs e)
+		{
+			string digit = ((Button)sender).Text;
+			this.TB_Value.Text = (this.TB_Value.Text == "0") ? digit : this.TB_Value.Text + digit;
+		}
+
+		private void BT_Minus_Click(object sender, EventArgs e)
+		{
+			if (this.TB_Value.Text.StartsWith("-"))
+				this.TB_Value.Text = this.TB_Value.Text.Substring(1);
+			else if (this.TB_Value.Text != "0")
+				this.TB_Value.Text = "-" + this.TB_Value.Text;
+		}
+
+		private void BT_C_Click(object sender, EventArgs e)
+		{
+			this.TB_Value.Text = "0";
+		}
+
+		// LB_0..LB_15 show the low sixteen bits; text that is not a number leaves them as they were.
+		private void TB_Value_TextChanged(object sender, EventArgs e)
+		{
+			int value;
+			if (!int.TryParse(this.TB_Value.Text, out value))
+				return;
+			for (int i = 0; i < 16; i++)
+				this.Controls["LB_" + i].Text = Convert.ToString(value >> i & 1);
 		}
 
 		private void DisposeComponents()

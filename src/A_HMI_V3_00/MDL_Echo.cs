@@ -273,5 +273,17 @@ namespace A_HMI_V3_00
 		private void MDL_Echo_Load(object sender, System.EventArgs e)
 		{
 		}
+
+		private void BT_Ok_Click(object sender, System.EventArgs e)
+		{
+			TargetEcho = CheckEchoGroup();
+			DialogResult = DialogResult.OK;
+			Close();
+		}
+
+		// Closed without Ok, TargetEcho keeps the value it had.
+		private void MDL_Echo_FormClosing(object sender, FormClosingEventArgs e)
+		{
+		}
 	}
 }

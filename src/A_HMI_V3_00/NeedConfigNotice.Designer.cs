@@ -94,6 +94,16 @@ namespace A_HMI_V3_00
             this.Close();
         }
 
+        private void NeedConfigNotice_Load(object sender , EventArgs e)
+        {
+            this.CB_CancelNotice.Checked = CancelNotice;
+        }
+
+        private void NeedConfigNotice_FormClosing(object sender , FormClosingEventArgs e)
+        {
+            CancelNotice = this.CB_CancelNotice.Checked;
+        }
+
         private void NeedConfigNotice_KeyDown(object sender , KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
@@ -106,5 +116,10 @@ namespace A_HMI_V3_00
         private System.Windows.Forms.Label LB_NoticeLine1;
         private System.Windows.Forms.CheckBox CB_CancelNotice;
         private System.Windows.Forms.Button BT_Ok;
+
+        /// <summary>
+        /// "此次使用不再提示" as last ticked; kept for the rest of the run.
+        /// </summary>
+        internal static bool CancelNotice;
     }
 }

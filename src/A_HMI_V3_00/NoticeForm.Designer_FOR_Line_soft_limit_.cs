@@ -10,6 +10,9 @@ namespace A_HMI_V3_00
         /// </summary>
         private System.ComponentModel.Container components = null;
 
+        // The "此次使用不再提示" choice, kept for the rest of the run.
+        public static bool CancelNotice;
+
         public NeedRePowerNotice()
         {
             InitializeComponent();
@@ -105,6 +108,16 @@ namespace A_HMI_V3_00
         private void BT_Ok_Click(object sender , EventArgs e)
         {
             this.Close();
+        }
+
+        private void NeedRePowerNotice_Load(object sender , EventArgs e)
+        {
+            this.CB_CancelNotice.Checked = CancelNotice;
+        }
+
+        private void NeedRePowerNotice_FormClosing(object sender , FormClosingEventArgs e)
+        {
+            CancelNotice = this.CB_CancelNotice.Checked;
         }
         #endregion
 

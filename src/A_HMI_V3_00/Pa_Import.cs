@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.IO;
+using System.Text;
 using System.Windows.Forms;
 
 namespace A_HMI_V3_00
@@ -31,6 +33,8 @@ namespace A_HMI_V3_00
         public Pa_Import()
         {
             this.InitializeComponent();
+            this.BT_Save.Click += this.BT_Save_Click;
+            this.LV_Parameter.ItemActivate += this.LV_Parameter_ItemActivate;
         }
 
         private void DisposeComponents()
@@ -182,8 +186,104 @@ namespace A_HMI_V3_00
             }
         }
 
+        /// <summary>
+        /// One item per Parameter.csv row (Group,Address,ID,Parameter), in the group whose Header
+        /// is the row's Group, with the five words read from the drive. Reading stops at the first
+        /// error, which is shown once; the rows read so far stay.
+        /// </summary>
         private void Pa_Import_Load(object sender, EventArgs e)
         {
+            try
+            {
+                string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parameter.csv"));
+                for (int i = 1; i < lines.Length; i++)
+                {
+                    string[] cols = lines[i].Split(',');
+                    ListViewGroup group = null;
+                    foreach (ListViewGroup g in this.LV_Parameter.Groups)
+                    {
+                        if (g.Header == cols[0])
+                            group = g;
+                    }
+                    ListViewItem item = new ListViewItem(new string[] { cols[1], cols[2], cols[3], "", "", "", "", "" }, group);
+                    this.ReadValues(item);
+                    this.LV_Parameter.Items.Add(item);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        // Value, Default, Max, Min and Ram are the five words at the item's Address.
+        private void ReadValues(ListViewItem item)
+        {
+            int[] values = Module1.tmUART_ReadRegisters(Convert.ToInt32(item.Text, 16), 5);
+            for (int i = 0; i < 5; i++)
+                item.SubItems[3 + i].Text = Convert.ToString(values[i]);
+        }
+
+        private void LV_Parameter_ItemActivate(object sender, EventArgs e)
+        {
+            try
+            {
+                ListViewItem item = this.LV_Parameter.SelectedItems[0];
+                using (Pa_Modifier modifier = new Pa_Modifier())
+                {
+                    modifier.Text = item.SubItems[1].Text + ":" + item.SubItems[2].Text;
+                    modifier.Address = Convert.ToInt32(item.Text, 16);
+                    modifier.ShowDialog();
+                    if (!modifier.State)
+                        return;
+                }
+                this.ReadValues(item);
+                if (!NeedRePowerNotice.CancelNotice)
+                {
+                    using (NeedRePowerNotice notice = new NeedRePowerNotice())
+                    {
+                        notice.ShowDialog();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void BT_Save_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (SaveFileDialog dialog = new SaveFileDialog())
+                {
+                    dialog.Filter = "CSV (*.csv)|*.csv";
+                    if (dialog.ShowDialog() == DialogResult.OK)
+                        this.SaveFile(dialog.FileName);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        // A header line of the column names, then one comma-separated line per item.
+        internal void SaveFile(string fileName)
+        {
+            StringBuilder text = new StringBuilder();
+            string[] cols = new string[this.LV_Parameter.Columns.Count];
+            for (int i = 0; i < cols.Length; i++)
+                cols[i] = this.LV_Parameter.Columns[i].Text;
+            text.AppendLine(string.Join(",", cols));
+            foreach (ListViewItem item in this.LV_Parameter.Items)
+            {
+                for (int i = 0; i < cols.Length; i++)
+                    cols[i] = item.SubItems[i].Text;
+                text.AppendLine(string.Join(",", cols));
+            }
+            File.WriteAllText(fileName, text.ToString(), Encoding.UTF8);
         }
 
         private void Pa_Import_FormClosing(object sender, FormClosingEventArgs e)

@@ -8,6 +8,7 @@ namespace A_HMI_V3_00
     {
 
         public bool State;
+        public int Address;
 
         public Pa_Modifier()
         {
@@ -65,6 +66,167 @@ namespace A_HMI_V3_00
             {
                 // Errors from the key handlers are shown here instead of escaping the key event.
                 MessageBox.Show(em.Message);
+            }
+        }
+
+        private void Pa_Modifier_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                int[] values = Module1.tmUART_ReadRegisters(this.Address, 5);
+                LB_Pa_Value.Text = Convert.ToString(values[0]);
+                LB_Pa_Def.Text = Convert.ToString(values[1]);
+                LB_Pa_Max.Text = Convert.ToString(values[2]);
+                LB_Pa_Min.Text = Convert.ToString(values[3]);
+                LB_Pa_Ram.Text = Convert.ToString(values[4]);
+                UpDate_Display(LB_Pa_Value.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void Pa_Modifier_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            timer1.Stop();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                UpDate_Display(LB_Value.Text);
+            }
+            catch (Exception)
+            {
+                // Text that is not a number (e.g. a lone "-") leaves the bits as they were.
+            }
+        }
+
+        /// <summary>
+        /// Writes the value to the checked field: the parameter's Address + 0 (Value), 1 (Def),
+        /// 2 (Max), 3 (Min) or 4 (Ram), as a 16-bit register.
+        /// </summary>
+        private void BT_Ok_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                int value = Convert.ToInt32(LB_Value.Text);
+                int offset = 0;
+                if (RB_Def.Checked)
+                    offset = 1;
+                else if (RB_Max.Checked)
+                    offset = 2;
+                else if (RB_Min.Checked)
+                    offset = 3;
+                else if (RB_Ram.Checked)
+                    offset = 4;
+                Module1.tmUART_WriteRegister(this.Address + offset, value & 0xFFFF);
+                this.State = true;
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void BT_More_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (MDL_Echo echo = new MDL_Echo())
+                {
+                    echo.UpdateEchoGroup(LB_Value.Text);
+                    if (echo.ShowDialog() == DialogResult.OK)
+                        LB_Value.Text = Convert.ToString(echo.TargetEcho);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void BT_0_Click(object sender, EventArgs e) { this.AddDigit("0"); }
+        private void BT_1_Click(object sender, EventArgs e) { this.AddDigit("1"); }
+        private void BT_2_Click(object sender, EventArgs e) { this.AddDigit("2"); }
+        private void BT_3_Click(object sender, EventArgs e) { this.AddDigit("3"); }
+        private void BT_4_Click(object sender, EventArgs e) { this.AddDigit("4"); }
+        private void BT_5_Click(object sender, EventArgs e) { this.AddDigit("5"); }
+        private void BT_6_Click(object sender, EventArgs e) { this.AddDigit("6"); }
+        private void BT_7_Click(object sender, EventArgs e) { this.AddDigit("7"); }
+        private void BT_8_Click(object sender, EventArgs e) { this.AddDigit("8"); }
+        private void BT_9_Click(object sender, EventArgs e) { this.AddDigit("9"); }
+
+        private void BT_Minus_Click(object sender, EventArgs e)
+        {
+            if (LB_Value.Text.StartsWith("-"))
+                LB_Value.Text = LB_Value.Text.Substring(1);
+            else if (LB_Value.Text != "0")
+                LB_Value.Text = "-" + LB_Value.Text;
+        }
+
+        private void BT_C_Click(object sender, EventArgs e)
+        {
+            LB_Value.Text = "0";
+        }
+
+        private void BT_Back_Click(object sender, EventArgs e)
+        {
+            LB_Value.Text = (LB_Value.Text.Length > 1) ? LB_Value.Text.Substring(0, LB_Value.Text.Length - 1) : "0";
+        }
+
+        private void LB_0_Click(object sender, EventArgs e) { this.ToggleBit(0); }
+        private void LB_1_Click(object sender, EventArgs e) { this.ToggleBit(1); }
+        private void LB_2_Click(object sender, EventArgs e) { this.ToggleBit(2); }
+        private void LB_3_Click(object sender, EventArgs e) { this.ToggleBit(3); }
+        private void LB_4_Click(object sender, EventArgs e) { this.ToggleBit(4); }
+        private void LB_5_Click(object sender, EventArgs e) { this.ToggleBit(5); }
+        private void LB_6_Click(object sender, EventArgs e) { this.ToggleBit(6); }
+        private void LB_7_Click(object sender, EventArgs e) { this.ToggleBit(7); }
+        private void LB_8_Click(object sender, EventArgs e) { this.ToggleBit(8); }
+        private void LB_9_Click(object sender, EventArgs e) { this.ToggleBit(9); }
+        private void LB_10_Click(object sender, EventArgs e) { this.ToggleBit(10); }
+        private void LB_11_Click(object sender, EventArgs e) { this.ToggleBit(11); }
+        private void LB_12_Click(object sender, EventArgs e) { this.ToggleBit(12); }
+        private void LB_13_Click(object sender, EventArgs e) { this.ToggleBit(13); }
+        private void LB_14_Click(object sender, EventArgs e) { this.ToggleBit(14); }
+        private void LB_15_Click(object sender, EventArgs e) { this.ToggleBit(15); }
+
+        private void LB_Pa_Value_Click(object sender, EventArgs e) { this.TakeValue(this.LB_Pa_Value); }
+        private void LB_Pa_Def_Click(object sender, EventArgs e) { this.TakeValue(this.LB_Pa_Def); }
+        private void LB_Pa_Max_Click(object sender, EventArgs e) { this.TakeValue(this.LB_Pa_Max); }
+        private void LB_Pa_Min_Click(object sender, EventArgs e) { this.TakeValue(this.LB_Pa_Min); }
+        private void LB_Pa_Ram_Click(object sender, EventArgs e) { this.TakeValue(this.LB_Pa_Ram); }
+
+        private void AddDigit(string digit)
+        {
+            LB_Value.Text = (LB_Value.Text == "0") ? digit : LB_Value.Text + digit;
+        }
+
+        private void ToggleBit(int bit)
+        {
+            try
+            {
+                LB_Value.Text = Convert.ToString(Convert.ToInt32(LB_Value.Text) ^ (1 << bit));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void TakeValue(Label label)
+        {
+            try
+            {
+                LB_Value.Text = Convert.ToString(Convert.ToInt32(label.Text));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
