@@ -17,4 +17,13 @@ public partial class Class_PEL : IDisposable
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    /// <summary>
+    /// Frees Data with Module1.delete and forgets it, so a second call frees nothing.
+    /// </summary>
+    private unsafe void ReleaseResources()
+    {
+        Module1.delete((void*)Data);
+        Data = null;
+    }
 }

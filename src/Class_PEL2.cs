@@ -27,4 +27,20 @@ public partial class Class_PEL2 : IDisposable
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    /// <summary>
+    /// Frees Data and the three histories with Module1.delete and forgets them, so a second call
+    /// frees nothing.
+    /// </summary>
+    private unsafe void ReleaseResources()
+    {
+        Module1.delete((void*)Data);
+        Module1.delete(AlarmHistory);
+        Module1.delete(WarnningHistory);
+        Module1.delete(ComErrorHistory);
+        Data = null;
+        AlarmHistory = null;
+        WarnningHistory = null;
+        ComErrorHistory = null;
+    }
 }

@@ -361,7 +361,7 @@ internal partial class Module1
         return true;
     }
 
-    internal unsafe static void rzs() { chi = 0; }
+    internal unsafe static void rzs() { chi = null; }
 
     internal static void smp() { fch = vc_attributes.YesNoMaybe.Yes; }
 
@@ -391,7 +391,7 @@ internal partial class Module1
 
     internal unsafe static void stt() { chm = 0; }
 
-    internal unsafe static void stv() { chi = 0; }
+    internal unsafe static void stv() { chi = null; }
 
     internal static void tfu() { fpn = vc_attributes.YesNoMaybe.Yes; }
 
@@ -1082,7 +1082,7 @@ internal partial class Module1
 
     internal unsafe static void tov()
     {
-        chi = 0;
+        chi = null;
     }
 
     internal unsafe static void tok(
@@ -1303,7 +1303,7 @@ internal partial class Module1
 
     internal unsafe static void uim() { chm = 0; }
 
-    internal unsafe static void uio() { chi = 0; }
+    internal unsafe static void uio() { chi = null; }
 
     #endregion UBY
 

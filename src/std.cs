@@ -24,6 +24,7 @@ namespace std
     internal struct afc { }
     internal struct afd { }
     internal struct afe { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)]
     internal struct aff { }
     internal struct afg { }
     internal struct afh { }
@@ -83,10 +84,12 @@ namespace std
     internal struct aig { }
     internal struct aih { }
     internal struct rd { }
+    [StructLayout(LayoutKind.Sequential, Size = 4)]
     internal struct re { }
     internal struct ud { }
     internal struct uk { }
     internal struct ul { }
+    [StructLayout(LayoutKind.Sequential, Size = 28)]
     internal struct un { }
     internal struct ur { }
     internal struct us { }
@@ -94,6 +97,7 @@ namespace std
     internal struct uu { }
     internal struct uv { }
     internal struct uw { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct vc { }
     internal struct ve { }
     internal struct vf { }
@@ -106,6 +110,7 @@ namespace std
     internal struct zi { }
     internal struct zj { }
     internal struct zk { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)]
     internal struct zl { }
     internal struct zm { }
     internal struct zn { }

@@ -27,14 +27,18 @@ namespace A_HMI_V3_00.Tests
         {
             File.Delete(ProgramEnd);
             File.Delete(DriveEnd);
-            this.socat = Process.Start("socat", "pty,raw,echo=0,link=" + ProgramEnd + " pty,raw,echo=0,link=" + DriveEnd);
+            this.socat = Process.Start("socat", "pty,raw,echo=0,ignoreeof,link=" + ProgramEnd + " pty,raw,echo=0,ignoreeof,link=" + DriveEnd);
             for (int i = 0; i < 100 && !(File.Exists(ProgramEnd) && File.Exists(DriveEnd)); i++)
                 Thread.Sleep(50);
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Drive.exe") + "\" " + DriveEnd + (rtu ? " --rtu" : ""));
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             this.drive = Process.Start(start);
-            Assert.Equal("ready", this.drive.StandardOutput.ReadLine());
+            if (this.drive.StandardOutput.ReadLine() != "ready")
+            {
+                this.Dispose();
+                throw new InvalidOperationException("The stand-in drive did not start.");
+            }
             Module1.SerialPort1.Close();
             Module1.SerialPort1.PortName = ProgramEnd;
             Module1.SerialPort1.Open();
@@ -49,7 +53,8 @@ namespace A_HMI_V3_00.Tests
         public void Dispose()
         {
             Module1.SerialPort1.Close();
-            this.drive.Kill();
+            if (!this.drive.HasExited)
+                this.drive.Kill();
             Process.Start("kill", this.socat.Id.ToString()).WaitForExit();
             this.drive.WaitForExit();
             this.socat.WaitForExit();

@@ -189,6 +189,85 @@ namespace A_HMI_V3_00
             }
         }
 
+        private void MultiDrive_Load(object sender, EventArgs e)
+        {
+            timer1.Start();
+        }
+
+        private void MultiDrive_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            timer1.Stop();
+        }
+
+        /// <summary>
+        /// Queues the function-101 frame to ID 00 for the main window's UART pump to send.
+        /// </summary>
+        private unsafe void BT_Transmit_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                NumericUpDown[] subID = { SubID_1, SubID_2, SubID_3, SubID_4, SubID_5, SubID_6, SubID_7, SubID_8 };
+                CheckBox[] fb = { CB_SubID1_FB, CB_SubID2_FB, CB_SubID3_FB, CB_SubID4_FB, CB_SubID5_FB, CB_SubID6_FB, CB_SubID7_FB, CB_SubID8_FB };
+                ComboBox[] cmd = { CB_SubID1_CMD, CB_SubID2_CMD, CB_SubID3_CMD, CB_SubID4_CMD, CB_SubID5_CMD, CB_SubID6_CMD, CB_SubID7_CMD, CB_SubID8_CMD };
+                TextBox[] data1 = { TB_SubID1_Data1, TB_SubID2_Data1, TB_SubID3_Data1, TB_SubID4_Data1, TB_SubID5_Data1, TB_SubID6_Data1, TB_SubID7_Data1, TB_SubID8_Data1 };
+                TextBox[] data2 = { TB_SubID1_Data2, TB_SubID2_Data2, TB_SubID3_Data2, TB_SubID4_Data2, TB_SubID5_Data2, TB_SubID6_Data2, TB_SubID7_Data2, TB_SubID8_Data2 };
+                int count = Convert.ToInt32(CB_SubIDNum.Text);
+                byte[] data = new byte[1 + 6 * count];
+                data[0] = (byte)count;
+                for (int i = 0; i < count; i++)
+                {
+                    // "6 = SVON ( Servo On  )" gives 6; an empty box fails to convert.
+                    int command = Convert.ToInt32(cmd[i].Text.Split('=')[0].Trim());
+                    ushort value1 = Convert.ToUInt16(data1[i].Text);
+                    ushort value2 = Convert.ToUInt16(data2[i].Text);
+                    data[1 + 6 * i] = (byte)subID[i].Value;
+                    data[2 + 6 * i] = (byte)(fb[i].Checked ? command : command + 100);
+                    data[3 + 6 * i] = (byte)(value1 >> 8);
+                    data[4 + 6 * i] = (byte)value1;
+                    data[5 + 6 * i] = (byte)(value2 >> 8);
+                    data[6 + 6 * i] = (byte)value2;
+                }
+                if (!Module1.SerialPort1.IsOpen)
+                    throw new InvalidOperationException("The port " + Module1.SerialPort1.PortName + " is not open.");
+                byte[] frame = Module1.tmUART_BuildRequest(0, 101, data);
+                for (int i = 0; i < frame.Length; i++)
+                {
+                    *((byte*)&Module1.UART->sdD_TxDBuf + i) = frame[i];
+                }
+                Module1.UART->dwDBufLength = frame.Length;
+                Module1.UART->byRequestMultiDrive = 1;
+                LB_Send.Items.Add(FrameText(frame));
+            }
+            catch (Exception CS)
+            {
+                MessageBox.Show(CS.Message);
+            }
+        }
+
+        private unsafe void timer1_Tick(object sender, EventArgs e)
+        {
+            if (Module1.UART->dwFrameState == 2)
+            {
+                byte[] frame = new byte[Module1.UART->dwFrameLength];
+                for (int i = 0; i < frame.Length; i++)
+                {
+                    frame[i] = ((byte*)Module1.UART)[i];
+                }
+                Module1.UART->dwFrameState = 0;
+                LB_Receive.Items.Add(FrameText(frame));
+            }
+        }
+
+        /// <summary>
+        /// ASCII: the frame as text without CR LF. RTU: hex bytes separated by spaces.
+        /// </summary>
+        private static string FrameText(byte[] frame)
+        {
+            if (Module1.ProtocolMode == 1)
+                return BitConverter.ToString(frame).Replace('-', ' ');
+            return System.Text.Encoding.ASCII.GetString(frame, 0, frame.Length - 2);
+        }
+
         protected override void Dispose(bool disposing)
         {
             // components owns timer1, so disposing it here also releases the timer.

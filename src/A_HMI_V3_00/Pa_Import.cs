@@ -233,7 +233,7 @@ namespace A_HMI_V3_00
                 {
                     modifier.Text = item.SubItems[1].Text + ":" + item.SubItems[2].Text;
                     modifier.Address = Convert.ToInt32(item.Text, 16);
-                    modifier.ShowDialog();
+                    modifier.ShowDialog(this);
                     if (!modifier.State)
                         return;
                 }
@@ -242,7 +242,7 @@ namespace A_HMI_V3_00
                 {
                     using (NeedRePowerNotice notice = new NeedRePowerNotice())
                     {
-                        notice.ShowDialog();
+                        notice.ShowDialog(this);
                     }
                 }
             }
