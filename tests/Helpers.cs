@@ -119,7 +119,8 @@ namespace A_HMI_V3_00.Tests
 
         private void Answer<T>(Action<T> act) where T : Form
         {
-            foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
+            List<Form> forms = new List<Form>(Application.OpenForms.Cast<Form>());
+            foreach (Form form in forms)
             {
                 FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                 if (text != null)
@@ -127,7 +128,7 @@ namespace A_HMI_V3_00.Tests
                     Messages.Add((string)text.GetValue(form));
                     form.Close();
                 }
-                else if (form is T && form.Modal && !this.handled.Contains(form))
+                else if (form is T && form.Modal && form == forms[forms.Count - 1] && !this.handled.Contains(form))
                 {
                     this.handled.Add(form);
                     if (act != null)
