@@ -853,6 +853,7 @@ internal partial class Module1
                 *(int*)((byte*)uart + 1392) = *(int*)((byte*)uart + 1332);
                 *(int*)((byte*)uart + 1332) = 0;
                 *(int*)((byte*)uart + 1344) = 2;
+                tmUART_KeepFrame(uart, *(int*)((byte*)uart + 1392));
             }
         }
     }
@@ -1044,6 +1045,7 @@ internal partial class Module1
                             *(int*)((byte*)uart + 1392) = inBuffercount;
                             *(int*)((byte*)uart + 1332) = 0;
                             *(int*)((byte*)uart + 1344) = 2;
+                            tmUART_KeepFrame(uart, inBuffercount);
                             continue;
                     }
                 }
@@ -1134,6 +1136,19 @@ internal partial class Module1
     internal static string DriverType = "Auto";
     internal static string DriverVersion = "Auto";
 
+    /// <summary>
+    /// Every frame the receive code completes, oldest first, so that replies arriving together are
+    /// not lost when the next one overwrites the buffer; Multi-Drive shows them, a request clears it.
+    /// </summary>
+    internal static System.Collections.Generic.Queue<byte[]> ReceivedFrames = new System.Collections.Generic.Queue<byte[]>();
+
+    internal unsafe static void tmUART_KeepFrame(Struct_TMUART* uart, int length)
+    {
+        byte[] frame = new byte[length];
+        Marshal.Copy((System.IntPtr)uart, frame, 0, length);
+        ReceivedFrames.Enqueue(frame);
+    }
+
     internal unsafe static Struct_TMUART* tmUART_Allocate()
     {
         Struct_TMUART* uart = (Struct_TMUART*)Marshal.AllocHGlobal(sizeof(Struct_TMUART));
@@ -1204,6 +1219,7 @@ internal partial class Module1
                 tmUART_CheckRTUframe(UART);
         }
         UART->dwFrameState = 0;
+        ReceivedFrames.Clear();
         byte* rx = (byte*)UART;
         int length = UART->dwFrameLength;
         byte[] reply;

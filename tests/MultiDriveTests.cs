@@ -50,6 +50,12 @@ namespace A_HMI_V3_00.Tests
 
                 Assert.Equal(new object[] { "傳送 ( Sent Data )", ":0065020101000001F4026A0000000036" }, Items(form, "LB_Send"));
                 Assert.Equal(new object[] { "接收 ( Received Data )", ":016501000001F4A4" }, Items(form, "LB_Receive"));
+
+                // Both drivers echo: their replies arrive together, and each one is shown.
+                Ui.Get<CheckBox>(form, "CB_SubID2_FB").Checked = true;
+                Ui.Call(form, "BT_Transmit_Click");
+                Pump(1500);
+                Assert.Equal(new object[] { ":016501000001F4A4", ":0265060000000093" }, Items(form, "LB_Receive").Skip(2).ToArray());
                 Ui.Call(form, "MultiDrive_FormClosing");
                 Assert.False(Ui.Get<System.Windows.Forms.Timer>(form, "timer1").Enabled);
             }

@@ -244,17 +244,11 @@ namespace A_HMI_V3_00
             }
         }
 
-        private unsafe void timer1_Tick(object sender, EventArgs e)
+        private void timer1_Tick(object sender, EventArgs e)
         {
-            if (Module1.UART->dwFrameState == 2)
+            while (Module1.ReceivedFrames.Count > 0)
             {
-                byte[] frame = new byte[Module1.UART->dwFrameLength];
-                for (int i = 0; i < frame.Length; i++)
-                {
-                    frame[i] = ((byte*)Module1.UART)[i];
-                }
-                Module1.UART->dwFrameState = 0;
-                LB_Receive.Items.Add(FrameText(frame));
+                LB_Receive.Items.Add(FrameText(Module1.ReceivedFrames.Dequeue()));
             }
         }
 
