@@ -3,10 +3,8 @@ using System.Windows.Forms;
 
 namespace A_HMI_V3_00
 {
-	// Token: 0x020000E3 RID: 227
 	public partial class HWEEP_Modifier : Form
 	{
-		// Token: 0x060009F3 RID: 2547 RVA: 0x000C8788 File Offset: 0x000C6988
 		private void InitializeComponent()
 		{
 			this.label2 = new Label();

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 
 namespace A_HMI_V3_00
 {
-	// Token: 0x020000E3 RID: 227
 	public partial class HWEEP_Modifier : Form
 	{
-		// Token: 0x060009F0 RID: 2544 RVA: 0x000C85F8 File Offset: 0x000C67F8
 		public HWEEP_Modifier()
 		{
 			this.InitializeComponent();
@@ -73,18 +71,15 @@ namespace A_HMI_V3_00
 
 		private void DisposeComponents()
 		{
-			Container container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				((IDisposable)container).Dispose();
+				this.components.Dispose();
 			}
 		}
 
-		// Token: 0x060009F1 RID: 2545 RVA: 0x000C861C File Offset: 0x000C681C
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing;
-			if (flag)
+			if (disposing)
 			{
 				// The finally makes the base form release its handle and controls even if
 				// disposing the components throws.
@@ -105,7 +100,6 @@ namespace A_HMI_V3_00
 			}
 		}
 
-		// Token: 0x04000B5C RID: 2908
 		private Container components;
 		private Label label2;
 		private Label label1;

@@ -29,18 +29,16 @@ namespace A_HMI_V3_00
 		public void UpdateEchoGroup(string src)
 		{
 			int aInt;
-			int num;
 			// Parses decimal text. A null string yields 0 and clears every box, while empty,
 			// non-numeric or out-of-range text throws. Bits above 6 are ignored.
 			aInt = Convert.ToInt32(src);
-			CB_Bit0.Checked = (byte)((uint)aInt & 1u) != 0;
-			CB_Bit1.Checked = (byte)(aInt >> 1 & 1) != 0;
-			CB_Bit2.Checked = (byte)(aInt >> 2 & 1) != 0;
-			CB_Bit3.Checked = (byte)(aInt >> 3 & 1) != 0;
-			CB_Bit4.Checked = (byte)(aInt >> 4 & 1) != 0;
-			CB_Bit5.Checked = (byte)(aInt >> 5 & 1) != 0;
-			num = aInt >> 6;
-			CB_Bit6.Checked = (byte)(num & 1) != 0;
+			CB_Bit0.Checked = (aInt & 1) != 0;
+			CB_Bit1.Checked = (aInt >> 1 & 1) != 0;
+			CB_Bit2.Checked = (aInt >> 2 & 1) != 0;
+			CB_Bit3.Checked = (aInt >> 3 & 1) != 0;
+			CB_Bit4.Checked = (aInt >> 4 & 1) != 0;
+			CB_Bit5.Checked = (aInt >> 5 & 1) != 0;
+			CB_Bit6.Checked = (aInt >> 6 & 1) != 0;
 		}
 
 		/// <summary>
@@ -49,22 +47,15 @@ namespace A_HMI_V3_00
 		public int CheckEchoGroup()
 		{
 			int aInt;
-			int num;
-			int num2;
-			int num3;
-			int num4;
-			int num5;
-			int num6;
 			// Starts from bit 6 and doubles after each OR, so bit 6 ends up weighing 64 and bit 0
 			// weighing 1. Bits 0, 2 and 5 checked give 37.
 			aInt = (CB_Bit6.Checked ? 1 : 0) * 2;
-			num = ((CB_Bit5.Checked ? 1 : 0) | aInt) * 2;
-			num2 = ((CB_Bit4.Checked ? 1 : 0) | num) * 2;
-			num3 = ((CB_Bit3.Checked ? 1 : 0) | num2) * 2;
-			num4 = ((CB_Bit2.Checked ? 1 : 0) | num3) * 2;
-			num5 = ((CB_Bit1.Checked ? 1 : 0) | num4) * 2;
-			num6 = (CB_Bit0.Checked ? 1 : 0) | num5;
-			return num6;
+			aInt = ((CB_Bit5.Checked ? 1 : 0) | aInt) * 2;
+			aInt = ((CB_Bit4.Checked ? 1 : 0) | aInt) * 2;
+			aInt = ((CB_Bit3.Checked ? 1 : 0) | aInt) * 2;
+			aInt = ((CB_Bit2.Checked ? 1 : 0) | aInt) * 2;
+			aInt = ((CB_Bit1.Checked ? 1 : 0) | aInt) * 2;
+			return (CB_Bit0.Checked ? 1 : 0) | aInt;
 		}
 
 		public MDL_Echo()
