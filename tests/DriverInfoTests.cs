@@ -24,7 +24,7 @@ namespace A_HMI_V3_00.Tests
             {
                 Ui.Call(f, "Advance_L0_Load");
                 Assert.Equal("1203", Ui.Get<TextBox>(f, "TB_CodeVersion").Text);
-                Assert.Equal("4512", Ui.Get<TextBox>(f, "TB_HW_Version").Text);
+                Assert.Equal("4512", Ui.Get<TextBox>(f, "TB_PartNumber").Text);
                 Assert.Equal("300", Ui.Get<TextBox>(f, "TB_FW_Version").Text);
                 Assert.Equal("20261", Ui.Get<TextBox>(f, "TB_HW_SN_0").Text);
             }

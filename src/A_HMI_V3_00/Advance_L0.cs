@@ -14,10 +14,7 @@ namespace A_HMI_V3_00
         private System.Windows.Forms.Label LB_PartNumber;
         private System.Windows.Forms.Label LB_FWVersion;
         private System.Windows.Forms.TextBox TB_CodeVersion;
-        /// <summary>
-        /// Sits beside the Part Number label, so it shows the part number despite its name.
-        /// </summary>
-        private System.Windows.Forms.TextBox TB_HW_Version;
+        private System.Windows.Forms.TextBox TB_PartNumber;
         private System.Windows.Forms.TextBox TB_FW_Version;
         /// <summary>
         /// Sits beside the S.N. label.
@@ -63,7 +60,7 @@ namespace A_HMI_V3_00
             LB_PartNumber = new System.Windows.Forms.Label();
             LB_FWVersion = new System.Windows.Forms.Label();
             TB_CodeVersion = new System.Windows.Forms.TextBox();
-            TB_HW_Version = new System.Windows.Forms.TextBox();
+            TB_PartNumber = new System.Windows.Forms.TextBox();
             TB_FW_Version = new System.Windows.Forms.TextBox();
             TB_HW_SN_0 = new System.Windows.Forms.TextBox();
             SuspendLayout();
@@ -112,13 +109,13 @@ namespace A_HMI_V3_00
             TB_CodeVersion.Size = new System.Drawing.Size(252, 22);
             TB_CodeVersion.TabIndex = 329;
             // 
-            // TB_HW_Version
+            // TB_PartNumber
             // 
-            TB_HW_Version.Location = new System.Drawing.Point(119, 52);
-            TB_HW_Version.Name = "TB_HW_Version";
-            TB_HW_Version.ReadOnly = true;
-            TB_HW_Version.Size = new System.Drawing.Size(252, 22);
-            TB_HW_Version.TabIndex = 330;
+            TB_PartNumber.Location = new System.Drawing.Point(119, 52);
+            TB_PartNumber.Name = "TB_PartNumber";
+            TB_PartNumber.ReadOnly = true;
+            TB_PartNumber.Size = new System.Drawing.Size(252, 22);
+            TB_PartNumber.TabIndex = 330;
             // 
             // TB_FW_Version
             // 
@@ -143,7 +140,7 @@ namespace A_HMI_V3_00
             ClientSize = new System.Drawing.Size(394, 271);
             Controls.Add(TB_HW_SN_0);
             Controls.Add(TB_FW_Version);
-            Controls.Add(TB_HW_Version);
+            Controls.Add(TB_PartNumber);
             Controls.Add(TB_CodeVersion);
             Controls.Add(LB_FWVersion);
             Controls.Add(LB_SN);
@@ -165,7 +162,7 @@ namespace A_HMI_V3_00
 
         private void Advance_L0_Load(object sender, EventArgs e)
         {
-            ShowDriverInformation(TB_CodeVersion, TB_HW_Version, TB_FW_Version, TB_HW_SN_0);
+            ShowDriverInformation(TB_CodeVersion, TB_PartNumber, TB_FW_Version, TB_HW_SN_0);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace A_HMI_V3_00
             this.TB_HW_SN_0 = new System.Windows.Forms.TextBox();
             this.TB_FW_Version = new System.Windows.Forms.TextBox();
             this.TB_CodeVersion = new System.Windows.Forms.TextBox();
-            this.TB_HW_Version = new System.Windows.Forms.TextBox();
+            this.TB_PartNumber = new System.Windows.Forms.TextBox();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader5 = new System.Windows.Forms.ColumnHeader();
@@ -95,14 +95,14 @@ namespace A_HMI_V3_00
             this.CB_HWInfor.Name = "CB_HWInfor";
             this.CB_HWInfor.Size = new System.Drawing.Size(136, 20);
             this.CB_HWInfor.TabIndex = 3;
-            this.CB_HWInfor.SelectedIndexChanged += new System.EventHandler(this.CB_WatchTarget_SelectedIndexChanged);
+            this.CB_HWInfor.SelectedIndexChanged += new System.EventHandler(this.CB_HWInfor_SelectedIndexChanged);
             // 
             // GB_Infor
             // 
             this.GB_Infor.Controls.Add(this.TB_HW_SN_0);
             this.GB_Infor.Controls.Add(this.TB_FW_Version);
             this.GB_Infor.Controls.Add(this.TB_CodeVersion);
-            this.GB_Infor.Controls.Add(this.TB_HW_Version);
+            this.GB_Infor.Controls.Add(this.TB_PartNumber);
             this.GB_Infor.Location = new System.Drawing.Point(560, 12);
             this.GB_Infor.Name = "GB_Infor";
             this.GB_Infor.Size = new System.Drawing.Size(217, 165);
@@ -137,14 +137,14 @@ namespace A_HMI_V3_00
             this.TB_CodeVersion.TabIndex = 333;
             this.TB_CodeVersion.Text = "Code";
             // 
-            // TB_HW_Version
+            // TB_PartNumber
             // 
-            this.TB_HW_Version.Location = new System.Drawing.Point(9, 58);
-            this.TB_HW_Version.Name = "TB_HW_Version";
-            this.TB_HW_Version.ReadOnly = true;
-            this.TB_HW_Version.Size = new System.Drawing.Size(197, 22);
-            this.TB_HW_Version.TabIndex = 334;
-            this.TB_HW_Version.Text = "Part Number";
+            this.TB_PartNumber.Location = new System.Drawing.Point(9, 58);
+            this.TB_PartNumber.Name = "TB_PartNumber";
+            this.TB_PartNumber.ReadOnly = true;
+            this.TB_PartNumber.Size = new System.Drawing.Size(197, 22);
+            this.TB_PartNumber.TabIndex = 334;
+            this.TB_PartNumber.Text = "Part Number";
             // 
             // timer1
             // 
@@ -234,7 +234,7 @@ namespace A_HMI_V3_00
 
         private void Advance_L1_Load(object sender, EventArgs e)
         {
-            Advance_L0.ShowDriverInformation(this.TB_CodeVersion, this.TB_HW_Version, this.TB_FW_Version, this.TB_HW_SN_0);
+            Advance_L0.ShowDriverInformation(this.TB_CodeVersion, this.TB_PartNumber, this.TB_FW_Version, this.TB_HW_SN_0);
             try
             {
                 string[] lines = System.IO.File.ReadAllLines(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HWEEP.csv"));
@@ -267,7 +267,7 @@ namespace A_HMI_V3_00
             this.timer1.Stop();
         }
 
-        private void CB_WatchTarget_SelectedIndexChanged(object sender, EventArgs e)
+        private void CB_HWInfor_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.LV_HWEEP.Items.Clear();
             try
@@ -387,11 +387,11 @@ namespace A_HMI_V3_00
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool c)
+        protected override void Dispose(bool disposing)
         {
-            // c is the disposing flag. True releases the component container, which owns timer1;
-            // false comes from finalization and touches only base state.
-            if (c)
+            // True releases the component container, which owns timer1; false comes from
+            // finalization and touches only base state.
+            if (disposing)
             {
                 // The finally makes base.Dispose(true) run even if disposing a component throws.
                 try
@@ -423,7 +423,7 @@ namespace A_HMI_V3_00
         private System.Windows.Forms.TextBox TB_HW_SN_0;
         private System.Windows.Forms.TextBox TB_FW_Version;
         private System.Windows.Forms.TextBox TB_CodeVersion;
-        private System.Windows.Forms.TextBox TB_HW_Version;
+        private System.Windows.Forms.TextBox TB_PartNumber;
         /// <summary>
         /// The rows of HWEEP.csv: Page, Address, Index, Item, Description.
         /// </summary>

@@ -110,7 +110,7 @@ namespace A_HMI_V3_00
         /// This is hooked to the first driver's command box in the designer code, so that hookup
         /// must go before this method is removed.
         /// </summary>
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void CB_SubID1_CMD_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
@@ -119,7 +119,7 @@ namespace A_HMI_V3_00
         /// This is hooked to the Step 2 group box Enter event, so that hookup must go before this
         /// method is removed.
         /// </summary>
-        private void groupBox1_Enter(object sender, EventArgs e)
+        private void GB_Step2_Enter(object sender, EventArgs e)
         {
 
         }
@@ -134,7 +134,7 @@ namespace A_HMI_V3_00
             }
         }
 
-        private void comboBox4_SelectedIndexChanged(object sender, EventArgs e)
+        private void CB_SubIDNum_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
@@ -490,7 +490,7 @@ namespace A_HMI_V3_00
             this.GB_Step2.TabIndex = 27;
             this.GB_Step2.TabStop = false;
             this.GB_Step2.Text = "Step 2 : 個別驅動器指令設定";
-            this.GB_Step2.Enter += new System.EventHandler(this.groupBox1_Enter);
+            this.GB_Step2.Enter += new System.EventHandler(this.GB_Step2_Enter);
             // 
             // CB_SubID8_FB
             // 
@@ -1182,7 +1182,7 @@ namespace A_HMI_V3_00
             this.CB_SubID1_CMD.Name = "CB_SubID1_CMD";
             this.CB_SubID1_CMD.Size = new System.Drawing.Size(227, 20);
             this.CB_SubID1_CMD.TabIndex = 29;
-            this.CB_SubID1_CMD.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.CB_SubID1_CMD.SelectedIndexChanged += new System.EventHandler(this.CB_SubID1_CMD_SelectedIndexChanged);
             // 
             // label5
             // 
@@ -1256,7 +1256,7 @@ namespace A_HMI_V3_00
             this.CB_SubIDNum.Name = "CB_SubIDNum";
             this.CB_SubIDNum.Size = new System.Drawing.Size(71, 20);
             this.CB_SubIDNum.TabIndex = 26;
-            this.CB_SubIDNum.SelectedIndexChanged += new System.EventHandler(this.comboBox4_SelectedIndexChanged);
+            this.CB_SubIDNum.SelectedIndexChanged += new System.EventHandler(this.CB_SubIDNum_SelectedIndexChanged);
             // 
             // GB_Step0
             // 
