@@ -821,39 +821,39 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void tmUART_VariableInitial(Struct_TMUART* uart)
     {
-        *(int*)((byte*)uart + 1332) = 0;
-        *(int*)((byte*)uart + 1336) = 0;
-        *(int*)((byte*)uart + 1384) = 0;
-        *(sbyte*)((byte*)uart + 1360) = 0;
-        *(int*)((byte*)uart + 1344) = 0;
+        uart->dwDBufPointer = 0;
+        uart->dwDBufLength = 0;
+        uart->dwTick = 0;
+        uart->byRequestMultiDrive = 0;
+        uart->dwFrameState = 0;
         *(int*)((byte*)uart + 1388) = 0;
         *(int*)((byte*)uart + 1340) = 0;
-        *(int*)((byte*)uart + 1412) = 4;
+        uart->dwSilentTicks = 4;
         return;
     }
     /// <summary>
-    /// Call this on a regular tick. The counter at +1384 counts ticks. While a frame is open (+1400
-    /// nonzero), it is closed once more ticks than the threshold at +1412 have passed since the
-    /// last byte. That threshold starts at 4 in tmUART_VariableInitial.
+    /// Call this on a regular tick. dwTick counts ticks. While a frame is open (dwRTUFrameOpen
+    /// nonzero), it is closed once more ticks than dwSilentTicks have passed since the last byte.
+    /// That threshold starts at 4 in tmUART_VariableInitial.
     /// </summary>
     internal unsafe static void tmUART_CheckRTUframe(Struct_TMUART* uart)
     {
-        uint nowtTime;
+        uint nowTime;
     
-        *(int*)((byte*)uart + 1384) = *(int*)((byte*)uart + 1384) + 1;
-        nowtTime = ((uint)*(int*)((byte*)uart + 1384));
-        if (0 != *(int*)((byte*)uart + 1400))
+        uart->dwTick = uart->dwTick + 1;
+        nowTime = ((uint)uart->dwTick);
+        if (0 != uart->dwRTUFrameOpen)
         {
-            *(int*)((byte*)uart + 1408) = ((int)nowtTime);
+            uart->dwNowTick = ((int)nowTime);
             // The unsigned subtraction keeps the gap correct when the tick counter wraps past int
             // range.
-            if ((nowtTime - ((uint)*(int*)((byte*)uart + 1404))) > ((uint)*(int*)((byte*)uart + 1412)))
+            if ((nowTime - ((uint)uart->dwLastByteTick)) > ((uint)uart->dwSilentTicks))
             {
-                *(int*)((byte*)uart + 1400) = 0;
-                *(int*)((byte*)uart + 1392) = *(int*)((byte*)uart + 1332);
-                *(int*)((byte*)uart + 1332) = 0;
-                *(int*)((byte*)uart + 1344) = 2;
-                tmUART_KeepFrame(uart, *(int*)((byte*)uart + 1392));
+                uart->dwRTUFrameOpen = 0;
+                uart->dwFrameLength = uart->dwDBufPointer;
+                uart->dwDBufPointer = 0;
+                uart->dwFrameState = 2;
+                tmUART_KeepFrame(uart, uart->dwFrameLength);
             }
         }
     }
@@ -1005,8 +1005,8 @@ internal partial class Module1
         *((byte *)(final_char + 1)) = ((byte)first_char_buffer);
     }
     /// <summary>
-    /// Copies pending serial bytes into the receive buffer at the start of uart, using the int at
-    /// +1332 as the write index. When 666 or more bytes are waiting, nothing is read in this call
+    /// Copies pending serial bytes into the receive buffer at the start of uart, using
+    /// dwDBufPointer as the write index. When 666 or more bytes are waiting, nothing is read in this call
     /// and the bytes stay in the port.
     /// </summary>
     internal unsafe static void tmUART_DataReceived(System.IO.Ports.SerialPort serialPort, Struct_TMUART* uart, int mode)
@@ -1021,9 +1021,9 @@ internal partial class Module1
             serialPort.Read(buffer, 0, size_buffer);
             for (buffer_count = 0; buffer_count < size_buffer; ++buffer_count)
             {
-                ((byte*)uart)[*(int*)((byte*)uart + 1332)] = buffer[buffer_count];
-                *(int*)((byte*)uart + 1332) += 1;
-                inBuffercount = *(int*)((byte*)uart + 1332);
+                ((byte*)uart)[uart->dwDBufPointer] = buffer[buffer_count];
+                uart->dwDBufPointer += 1;
+                inBuffercount = uart->dwDBufPointer;
                 // Any mode other than 1 frames by character: ':' starts a frame and LF ends it.
                 // Mode 1 has no delimiters and only stamps the time of the last byte, so
                 // tmUART_CheckRTUframe can end the frame after a silent gap.
@@ -1035,29 +1035,29 @@ internal partial class Module1
                         // frame before it is dropped.
                         case 58:
                             *(byte*)uart = 58;
-                            *(int*)((byte*)uart + 1332) = 1;
+                            uart->dwDBufPointer = 1;
                             // The continue statements skip the wrap check below. The ':' and LF
                             // paths have already reset the index.
                             continue;
                         // Records the frame length including the LF, rewinds the index and sets
-                        // the state at +1344 to 2 for the consumer.
+                        // dwFrameState to 2 for the consumer.
                         case 10:
-                            *(int*)((byte*)uart + 1392) = inBuffercount;
-                            *(int*)((byte*)uart + 1332) = 0;
-                            *(int*)((byte*)uart + 1344) = 2;
+                            uart->dwFrameLength = inBuffercount;
+                            uart->dwDBufPointer = 0;
+                            uart->dwFrameState = 2;
                             tmUART_KeepFrame(uart, inBuffercount);
                             continue;
                     }
                 }
                 else
                 {
-                    *(int*)((byte*)uart + 1400) = 1;
-                    *(int*)((byte*)uart + 1404) = *(int*)((byte*)uart + 1384);
+                    uart->dwRTUFrameOpen = 1;
+                    uart->dwLastByteTick = uart->dwTick;
                 }
                 // Once the index reaches 666 it wraps to 0, so writes stay inside the 666-byte
                 // area. An unterminated frame is then overwritten from the start.
                 if (inBuffercount >= 666)
-                    *(int*)((byte*)uart + 1332) = 0;
+                    uart->dwDBufPointer = 0;
             }
         }
     }
