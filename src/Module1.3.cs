@@ -7,21 +7,21 @@ internal partial class Module1
 	/// vector at offset 224 and a 4-byte value at 240. Changing the record layout requires changing
 	/// every offset here, in order.
 	/// </summary>
-	internal unsafe static Struct_DiagnosisItem* xup(Struct_DiagnosisItem* dest, Struct_DiagnosisItem* source)
+	internal unsafe static Struct_DiagnosisItem* operator_assign(Struct_DiagnosisItem* dest, Struct_DiagnosisItem* source)
 	{
 		// Each string copy takes the whole source, from position 0 with the maximum count.
-		pkb((std.un*)((void*)dest), (std.un*)((void*)source), 0U, uint.MaxValue);
-		pkb((std.un*)((void*)((IntPtr)dest + 28)), (std.un*)((void*)((IntPtr)source + 28)), 0U, uint.MaxValue);
-		pkb((std.un*)((void*)((IntPtr)dest + 56)), (std.un*)((void*)((IntPtr)source + 56)), 0U, uint.MaxValue);
-		pkb((std.un*)((void*)((IntPtr)dest + 84)), (std.un*)((void*)((IntPtr)source + 84)), 0U, uint.MaxValue);
-		pkb((std.un*)((void*)((IntPtr)dest + 112)), (std.un*)((void*)((IntPtr)source + 112)), 0U, uint.MaxValue);
-		pkb((std.un*)((void*)((IntPtr)dest + 140)), (std.un*)((void*)((IntPtr)source + 140)), 0U, uint.MaxValue);
-		pkb((std.un*)((void*)((IntPtr)dest + 168)), (std.un*)((void*)((IntPtr)source + 168)), 0U, uint.MaxValue);
-		pkb((std.un*)((void*)((IntPtr)dest + 196)), (std.un*)((void*)((IntPtr)source + 196)), 0U, uint.MaxValue);
-		xuu((std.vc*)((void*)((IntPtr)dest + 224)), (std.vc*)((void*)((IntPtr)source + 224)));
+		assign((std.basic_string_wchar_t*)((void*)dest), (std.basic_string_wchar_t*)((void*)source), 0U, uint.MaxValue);
+		assign((std.basic_string_wchar_t*)((void*)((IntPtr)dest + 28)), (std.basic_string_wchar_t*)((void*)((IntPtr)source + 28)), 0U, uint.MaxValue);
+		assign((std.basic_string_wchar_t*)((void*)((IntPtr)dest + 56)), (std.basic_string_wchar_t*)((void*)((IntPtr)source + 56)), 0U, uint.MaxValue);
+		assign((std.basic_string_wchar_t*)((void*)((IntPtr)dest + 84)), (std.basic_string_wchar_t*)((void*)((IntPtr)source + 84)), 0U, uint.MaxValue);
+		assign((std.basic_string_wchar_t*)((void*)((IntPtr)dest + 112)), (std.basic_string_wchar_t*)((void*)((IntPtr)source + 112)), 0U, uint.MaxValue);
+		assign((std.basic_string_wchar_t*)((void*)((IntPtr)dest + 140)), (std.basic_string_wchar_t*)((void*)((IntPtr)source + 140)), 0U, uint.MaxValue);
+		assign((std.basic_string_wchar_t*)((void*)((IntPtr)dest + 168)), (std.basic_string_wchar_t*)((void*)((IntPtr)source + 168)), 0U, uint.MaxValue);
+		assign((std.basic_string_wchar_t*)((void*)((IntPtr)dest + 196)), (std.basic_string_wchar_t*)((void*)((IntPtr)source + 196)), 0U, uint.MaxValue);
+		operator_assign((std.vector_basic_string_wchar_t*)((void*)((IntPtr)dest + 224)), (std.vector_basic_string_wchar_t*)((void*)((IntPtr)source + 224)));
 		*(int*)((IntPtr)dest + 240) = (int)(*(uint*)((IntPtr)source + 240));
-		pkb((std.un*)((void*)((IntPtr)dest + 244)), (std.un*)((void*)((IntPtr)source + 244)), 0U, uint.MaxValue);
-		pkb((std.un*)((void*)((IntPtr)dest + 272)), (std.un*)((void*)((IntPtr)source + 272)), 0U, uint.MaxValue);
+		assign((std.basic_string_wchar_t*)((void*)((IntPtr)dest + 244)), (std.basic_string_wchar_t*)((void*)((IntPtr)source + 244)), 0U, uint.MaxValue);
+		assign((std.basic_string_wchar_t*)((void*)((IntPtr)dest + 272)), (std.basic_string_wchar_t*)((void*)((IntPtr)source + 272)), 0U, uint.MaxValue);
 		return dest;
 	}
 
@@ -29,19 +29,19 @@ internal partial class Module1
 	/// Copies a 76-byte diagnosis table: a 28-byte string, two 16-byte vectors at 28 and 44, and a
 	/// further member at 60.
 	/// </summary>
-	internal unsafe static Struct_Diagnosis_Table* xuq(Struct_Diagnosis_Table* dest, Struct_Diagnosis_Table* source)
+	internal unsafe static Struct_Diagnosis_Table* operator_assign(Struct_Diagnosis_Table* dest, Struct_Diagnosis_Table* source)
 	{
-		pkb((std.un*)((void*)dest), (std.un*)((void*)source), 0U, uint.MaxValue);
-		xuu((std.vc*)((void*)((IntPtr)dest + 28)), (std.vc*)((void*)((IntPtr)source + 28)));
-		xuu((std.vc*)((void*)((IntPtr)dest + 44)), (std.vc*)((void*)((IntPtr)source + 44)));
-		xvv((std.aco*)((void*)((IntPtr)dest + 60)), (std.aco*)((void*)((IntPtr)source + 60)));
+		assign((std.basic_string_wchar_t*)((void*)dest), (std.basic_string_wchar_t*)((void*)source), 0U, uint.MaxValue);
+		operator_assign((std.vector_basic_string_wchar_t*)((void*)((IntPtr)dest + 28)), (std.vector_basic_string_wchar_t*)((void*)((IntPtr)source + 28)));
+		operator_assign((std.vector_basic_string_wchar_t*)((void*)((IntPtr)dest + 44)), (std.vector_basic_string_wchar_t*)((void*)((IntPtr)source + 44)));
+		operator_assign((std.vector_Struct_Diagnosis_SubTable*)((void*)((IntPtr)dest + 60)), (std.vector_Struct_Diagnosis_SubTable*)((void*)((IntPtr)source + 60)));
 		return dest;
 	}
 
 	/// <summary>
 	/// Returns the length stored at offset 16 of the string object.
 	/// </summary>
-	internal unsafe static uint xur(std.ud* text)
+	internal unsafe static uint size(std.basic_string_char* text)
 	{
 		return (uint)(*(int*)((IntPtr)text + 16));
 	}
@@ -50,7 +50,7 @@ internal partial class Module1
 	/// Finds the length of a zero-terminated byte string and hands it on with the current length
 	/// from offset 16; an empty input gives length 0.
 	/// </summary>
-	internal unsafe static int xus(std.ud* text, sbyte* _Ptr)
+	internal unsafe static int compare(std.basic_string_char* text, sbyte* _Ptr)
 	{
 		sbyte* end = _Ptr;
 		if (*_Ptr != 0)
@@ -62,14 +62,14 @@ internal partial class Module1
 			while (*end != 0);
 		}
 		int length = (int)(end - _Ptr);
-		return Module1.xus(text, 0U, (uint)(*(int*)((IntPtr)text + 16)), _Ptr, (uint)length);
+		return Module1.compare(text, 0U, (uint)(*(int*)((IntPtr)text + 16)), _Ptr, (uint)length);
 	}
 
 	/// <summary>
 	/// Same length scan for a zero-terminated wide string before passing it on; an empty input
 	/// gives length 0.
 	/// </summary>
-	internal unsafe static std.un* wad(std.un* text, char* _Ptr)
+	internal unsafe static std.basic_string_wchar_t* operator_plus_assign(std.basic_string_wchar_t* text, char* _Ptr)
 	{
 		char* end = _Ptr;
 		if (*_Ptr != '\0')
@@ -81,14 +81,14 @@ internal partial class Module1
 			while (*(ushort*)end != 0);
 		}
 		uint length = (uint)(end - _Ptr);
-		return rxn(text, _Ptr, length);
+		return append(text, _Ptr, length);
 	}
 
 	/// <summary>
 	/// Every array here uses three 4-byte pointers: start at 0, used end at 4 and capacity end at
 	/// 8. All zero means an empty array with no storage.
 	/// </summary>
-	internal unsafe static std.ze* xuv(std.ze* vector)
+	internal unsafe static std.vector_Struct_Parameter* vector_ctor(std.vector_Struct_Parameter* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -96,12 +96,12 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xuw(std.ze* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_Parameter* vector)
 	{
-		xxw(vector);
+		_Tidy(vector);
 	}
 
-	internal unsafe static std.zf* xuz(std.zf* vector)
+	internal unsafe static std.vector_Struct_DynamicItem_SubItem* vector_ctor(std.vector_Struct_DynamicItem_SubItem* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -109,12 +109,12 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xva(std.zf* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_DynamicItem_SubItem* vector)
 	{
-		xyg(vector);
+		_Tidy(vector);
 	}
 
-	internal unsafe static void xvb(std.zf* vector, Struct_DynamicItem_SubItem* _Val)
+	internal unsafe static void push_back(std.vector_Struct_DynamicItem_SubItem* vector, Struct_DynamicItem_SubItem* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		// The source may lie inside this array's own storage; growing below would move that
@@ -129,7 +129,7 @@ internal partial class Module1
 			// spare room never reallocates.
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				xyf(vector, 1U);
+				_Reserve(vector, 1U);
 			}
 			// Recomputed from the possibly new start pointer, so the copy reads from the moved
 			// storage and not from freed memory.
@@ -142,7 +142,7 @@ internal partial class Module1
 				// counted as filled.
 				if (slot != null)
 				{
-					xtv(slot, source);
+					Struct_DynamicItem_SubItem_ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -160,7 +160,7 @@ internal partial class Module1
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			xyf(vector, 1U);
+			_Reserve(vector, 1U);
 		}
 		Struct_DynamicItem_SubItem* target = (Struct_DynamicItem_SubItem*)(*(int*)((IntPtr)vector + 4));
 		bool copied = false;
@@ -168,7 +168,7 @@ internal partial class Module1
 		{
 			if (target != null)
 			{
-				xtv(target, _Val);
+				Struct_DynamicItem_SubItem_ctor(target, _Val);
 			}
 			copied = true;
 		}
@@ -182,7 +182,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 84;
 	}
 
-	internal unsafe static std.zg* xvd(std.zg* vector)
+	internal unsafe static std.vector_Struct_DynamicItem* vector_ctor(std.vector_Struct_DynamicItem* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -190,12 +190,12 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xve(std.zg* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_DynamicItem* vector)
 	{
-		xyn(vector);
+		_Tidy(vector);
 	}
 
-	internal unsafe static void xvf(std.zg* vector, Struct_DynamicItem* _Val)
+	internal unsafe static void push_back(std.vector_Struct_DynamicItem* vector, Struct_DynamicItem* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		// Same self-append guard as for the 84-byte items, here with 72-byte elements; e.g. 144
@@ -206,7 +206,7 @@ internal partial class Module1
 			long index = ((long)_Val - (long)(*(int*)vector)) / 72L;
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				xym(vector, 1U);
+				_Reserve(vector, 1U);
 			}
 			Struct_DynamicItem* source = (Struct_DynamicItem*)(index * 72L + (long)(*(int*)vector));
 			Struct_DynamicItem* slot = (Struct_DynamicItem*)(*(int*)((IntPtr)vector + 4));
@@ -215,7 +215,7 @@ internal partial class Module1
 			{
 				if (slot != null)
 				{
-					xtt(slot, source);
+					Struct_DynamicItem_ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -231,7 +231,7 @@ internal partial class Module1
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			xym(vector, 1U);
+			_Reserve(vector, 1U);
 		}
 		Struct_DynamicItem* target = (Struct_DynamicItem*)(*(int*)((IntPtr)vector + 4));
 		bool copied = false;
@@ -239,7 +239,7 @@ internal partial class Module1
 		{
 			if (target != null)
 			{
-				xtt(target, _Val);
+				Struct_DynamicItem_ctor(target, _Val);
 			}
 			copied = true;
 		}
@@ -253,7 +253,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 72;
 	}
 
-	internal unsafe static std.aax* xvg(std.aax* vector)
+	internal unsafe static std.vector_Struct_HWInforItem_SubItem* vector_ctor(std.vector_Struct_HWInforItem_SubItem* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -261,12 +261,12 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xvh(std.aax* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_HWInforItem_SubItem* vector)
 	{
-		xyx(vector);
+		_Tidy(vector);
 	}
 
-	internal unsafe static void xvi(std.aax* vector, Struct_HWInforItem_SubItem* _Val)
+	internal unsafe static void push_back(std.vector_Struct_HWInforItem_SubItem* vector, Struct_HWInforItem_SubItem* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		bool inside = (uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val;
@@ -275,7 +275,7 @@ internal partial class Module1
 			long index = ((long)_Val - (long)(*(int*)vector)) / 84L;
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				xyw(vector, 1U);
+				_Reserve(vector, 1U);
 			}
 			Struct_HWInforItem_SubItem* source = (Struct_HWInforItem_SubItem*)(index * 84L + (long)(*(int*)vector));
 			Struct_HWInforItem_SubItem* slot = (Struct_HWInforItem_SubItem*)(*(int*)((IntPtr)vector + 4));
@@ -284,7 +284,7 @@ internal partial class Module1
 			{
 				if (slot != null)
 				{
-					xtz(slot, source);
+					Struct_HWInforItem_SubItem_ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -300,7 +300,7 @@ internal partial class Module1
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			xyw(vector, 1U);
+			_Reserve(vector, 1U);
 		}
 		Struct_HWInforItem_SubItem* target = (Struct_HWInforItem_SubItem*)(*(int*)((IntPtr)vector + 4));
 		bool copied = false;
@@ -308,7 +308,7 @@ internal partial class Module1
 		{
 			if (target != null)
 			{
-				xtz(target, _Val);
+				Struct_HWInforItem_SubItem_ctor(target, _Val);
 			}
 			copied = true;
 		}
@@ -322,7 +322,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 84;
 	}
 
-	internal unsafe static std.aay* xvk(std.aay* vector)
+	internal unsafe static std.vector_Struct_HWInforItem* vector_ctor(std.vector_Struct_HWInforItem* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -330,12 +330,12 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xvl(std.aay* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_HWInforItem* vector)
 	{
-		xze(vector);
+		_Tidy(vector);
 	}
 
-	internal unsafe static void xvm(std.aay* vector, Struct_HWInforItem* _Val)
+	internal unsafe static void push_back(std.vector_Struct_HWInforItem* vector, Struct_HWInforItem* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		bool inside = (uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val;
@@ -344,7 +344,7 @@ internal partial class Module1
 			long index = ((long)_Val - (long)(*(int*)vector)) / 72L;
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				xzd(vector, 1U);
+				_Reserve(vector, 1U);
 			}
 			Struct_HWInforItem* source = (Struct_HWInforItem*)(index * 72L + (long)(*(int*)vector));
 			Struct_HWInforItem* slot = (Struct_HWInforItem*)(*(int*)((IntPtr)vector + 4));
@@ -353,7 +353,7 @@ internal partial class Module1
 			{
 				if (slot != null)
 				{
-					xtx(slot, source);
+					Struct_HWInforItem_ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -369,7 +369,7 @@ internal partial class Module1
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			xzd(vector, 1U);
+			_Reserve(vector, 1U);
 		}
 		Struct_HWInforItem* target = (Struct_HWInforItem*)(*(int*)((IntPtr)vector + 4));
 		bool copied = false;
@@ -377,7 +377,7 @@ internal partial class Module1
 		{
 			if (target != null)
 			{
-				xtx(target, _Val);
+				Struct_HWInforItem_ctor(target, _Val);
 			}
 			copied = true;
 		}
@@ -391,7 +391,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 72;
 	}
 
-	internal unsafe static std.zh* xvn(std.zh* vector)
+	internal unsafe static std.vector_Struct_MonitorItem* vector_ctor(std.vector_Struct_MonitorItem* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -399,25 +399,12 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xvo(std.zh* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_MonitorItem* vector)
 	{
-		xzo(vector);
+		_Tidy(vector);
 	}
 
-	internal unsafe static std.zi* xvr(std.zi* vector)
-	{
-		*(int*)vector = 0;
-		*(int*)((IntPtr)vector + 4) = 0;
-		*(int*)((IntPtr)vector + 8) = 0;
-		return vector;
-	}
-
-	internal unsafe static void xvs(std.zi* vector)
-	{
-		xzy(vector);
-	}
-
-	internal unsafe static std.aaz* xvw(std.aaz* vector)
+	internal unsafe static std.vector_Struct_HistoryItem* vector_ctor(std.vector_Struct_HistoryItem* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -425,12 +412,25 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xvx(std.aaz* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_HistoryItem* vector)
 	{
-		yag(vector);
+		_Tidy(vector);
 	}
 
-	internal unsafe static void xvy(std.aaz* vector, Struct_DiagnosisItem* _Val)
+	internal unsafe static std.vector_Struct_DiagnosisItem* vector_ctor(std.vector_Struct_DiagnosisItem* vector)
+	{
+		*(int*)vector = 0;
+		*(int*)((IntPtr)vector + 4) = 0;
+		*(int*)((IntPtr)vector + 8) = 0;
+		return vector;
+	}
+
+	internal unsafe static void vector_dtor(std.vector_Struct_DiagnosisItem* vector)
+	{
+		_Tidy(vector);
+	}
+
+	internal unsafe static void push_back(std.vector_Struct_DiagnosisItem* vector, Struct_DiagnosisItem* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		// Diagnosis items are 300 bytes, so the end pointer advances by 300 and the index is the
@@ -441,7 +441,7 @@ internal partial class Module1
 			long index = ((long)_Val - (long)(*(int*)vector)) / 300L;
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				yaf(vector, 1U);
+				_Reserve(vector, 1U);
 			}
 			Struct_DiagnosisItem* source = (Struct_DiagnosisItem*)(index * 300L + (long)(*(int*)vector));
 			Struct_DiagnosisItem* slot = (Struct_DiagnosisItem*)(*(int*)((IntPtr)vector + 4));
@@ -450,7 +450,7 @@ internal partial class Module1
 			{
 				if (slot != null)
 				{
-					vzx(slot, source);
+					Struct_DiagnosisItem_ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -466,7 +466,7 @@ internal partial class Module1
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			yaf(vector, 1U);
+			_Reserve(vector, 1U);
 		}
 		Struct_DiagnosisItem* target = (Struct_DiagnosisItem*)(*(int*)((IntPtr)vector + 4));
 		bool copied = false;
@@ -474,7 +474,7 @@ internal partial class Module1
 		{
 			if (target != null)
 			{
-				vzx(target, _Val);
+				Struct_DiagnosisItem_ctor(target, _Val);
 			}
 			copied = true;
 		}
@@ -488,7 +488,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 300;
 	}
 
-	internal unsafe static std.aba* xvz(std.aba* vector)
+	internal unsafe static std.vector_int* vector_ctor(std.vector_int* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -500,7 +500,7 @@ internal partial class Module1
 	/// Frees the storage only if one was allocated, then resets all three pointers so a second call
 	/// does nothing further.
 	/// </summary>
-	internal unsafe static void xwa(std.aba* vector)
+	internal unsafe static void vector_dtor(std.vector_int* vector)
 	{
 		uint first = (uint)(*(int*)vector);
 		if (first != 0U)
@@ -512,7 +512,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 8) = 0;
 	}
 
-	internal unsafe static void xwb(std.aba* vector, int* _Val)
+	internal unsafe static void push_back(std.vector_int* vector, int* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		bool inside = (uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val;
@@ -522,7 +522,7 @@ internal partial class Module1
 			long index = ((long)_Val - (long)(*(int*)vector)) >> 2;
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				yap(vector, 1U);
+				_Reserve(vector, 1U);
 			}
 			int* source = (int*)(index * 4L + (long)(*(int*)vector));
 			int* slot = (int*)(*(int*)((IntPtr)vector + 4));
@@ -547,7 +547,7 @@ internal partial class Module1
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			yap(vector, 1U);
+			_Reserve(vector, 1U);
 		}
 		int* target = (int*)(*(int*)((IntPtr)vector + 4));
 		bool copied = false;
@@ -569,7 +569,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 4;
 	}
 
-	internal unsafe static std.acp* xwd(std.acp* vector)
+	internal unsafe static std.vector_Struct_Diagnosis_Table* vector_ctor(std.vector_Struct_Diagnosis_Table* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -577,12 +577,12 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xwe(std.acp* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_Diagnosis_Table* vector)
 	{
-		yax(vector);
+		_Tidy(vector);
 	}
 
-	internal unsafe static void xwf(std.acp* vector, Struct_Diagnosis_Table* _Val)
+	internal unsafe static void push_back(std.vector_Struct_Diagnosis_Table* vector, Struct_Diagnosis_Table* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		bool inside = (uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val;
@@ -591,7 +591,7 @@ internal partial class Module1
 			long index = ((long)_Val - (long)(*(int*)vector)) / 76L;
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				yaw(vector, 1U);
+				_Reserve(vector, 1U);
 			}
 			Struct_Diagnosis_Table* source = (Struct_Diagnosis_Table*)(index * 76L + (long)(*(int*)vector));
 			Struct_Diagnosis_Table* slot = (Struct_Diagnosis_Table*)(*(int*)((IntPtr)vector + 4));
@@ -600,7 +600,7 @@ internal partial class Module1
 			{
 				if (slot != null)
 				{
-					vzz(slot, source);
+					Struct_Diagnosis_Table_ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -616,7 +616,7 @@ internal partial class Module1
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			yaw(vector, 1U);
+			_Reserve(vector, 1U);
 		}
 		Struct_Diagnosis_Table* target = (Struct_Diagnosis_Table*)(*(int*)((IntPtr)vector + 4));
 		bool copied = false;
@@ -624,7 +624,7 @@ internal partial class Module1
 		{
 			if (target != null)
 			{
-				vzz(target, _Val);
+				Struct_Diagnosis_Table_ctor(target, _Val);
 			}
 			copied = true;
 		}
@@ -638,7 +638,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 76;
 	}
 
-	internal unsafe static std.afn* xwg(std.afn* vector)
+	internal unsafe static std.vector_Struct_DiagRead* vector_ctor(std.vector_Struct_DiagRead* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -646,7 +646,7 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xwh(std.afn* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_DiagRead* vector)
 	{
 		uint first = (uint)(*(int*)vector);
 		if (first != 0U)
@@ -662,7 +662,7 @@ internal partial class Module1
 	/// Element count is the used byte span divided by the 8-byte element size; an empty array gives
 	/// 0.
 	/// </summary>
-	internal unsafe static uint xwi(std.afn* vector)
+	internal unsafe static uint size(std.vector_Struct_DiagRead* vector)
 	{
 		return (uint)((*(int*)((IntPtr)vector + 4) - *(int*)vector) >> 3);
 	}
@@ -670,12 +670,12 @@ internal partial class Module1
 	/// <summary>
 	/// No range check: _Pos must be below the count, or the pointer lands past the used end.
 	/// </summary>
-	internal unsafe static Struct_DiagRead* xwj(std.afn* vector, uint _Pos)
+	internal unsafe static Struct_DiagRead* operator_subscript(std.vector_Struct_DiagRead* vector, uint _Pos)
 	{
 		return (Struct_DiagRead*)((int)(_Pos * 8U) + *(int*)vector);
 	}
 
-	internal unsafe static std.zj* xwl(std.zj* vector)
+	internal unsafe static std.vector_Struct_Monitor* vector_ctor(std.vector_Struct_Monitor* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -683,12 +683,12 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xwm(std.zj* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_Monitor* vector)
 	{
-		ybo(vector);
+		_Tidy(vector);
 	}
 
-	internal unsafe static void xwn(std.zj* vector, Struct_Monitor* _Val)
+	internal unsafe static void push_back(std.vector_Struct_Monitor* vector, Struct_Monitor* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		bool inside = (uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val;
@@ -697,7 +697,7 @@ internal partial class Module1
 			long index = ((long)_Val - (long)(*(int*)vector)) / 72L;
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				ybn(vector, 1U);
+				_Reserve(vector, 1U);
 			}
 			Struct_Monitor* source = (Struct_Monitor*)(index * 72L + (long)(*(int*)vector));
 			Struct_Monitor* slot = (Struct_Monitor*)(*(int*)((IntPtr)vector + 4));
@@ -706,7 +706,7 @@ internal partial class Module1
 			{
 				if (slot != null)
 				{
-					xul(slot, source);
+					Struct_Monitor_ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -722,7 +722,7 @@ internal partial class Module1
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			ybn(vector, 1U);
+			_Reserve(vector, 1U);
 		}
 		Struct_Monitor* target = (Struct_Monitor*)(*(int*)((IntPtr)vector + 4));
 		bool copied = false;
@@ -730,7 +730,7 @@ internal partial class Module1
 		{
 			if (target != null)
 			{
-				xul(target, _Val);
+				Struct_Monitor_ctor(target, _Val);
 			}
 			copied = true;
 		}
@@ -744,7 +744,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 72;
 	}
 
-	internal unsafe static std.zk* xwp(std.zk* vector)
+	internal unsafe static std.vector_Struct_History* vector_ctor(std.vector_Struct_History* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -752,12 +752,12 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xwq(std.zk* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_History* vector)
 	{
-		yby(vector);
+		_Tidy(vector);
 	}
 
-	internal unsafe static void xwr(std.zk* vector, Struct_History* _Val)
+	internal unsafe static void push_back(std.vector_Struct_History* vector, Struct_History* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		bool inside = (uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val;
@@ -766,7 +766,7 @@ internal partial class Module1
 			long index = ((long)_Val - (long)(*(int*)vector)) / 72L;
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				ybx(vector, 1U);
+				_Reserve(vector, 1U);
 			}
 			Struct_History* source = (Struct_History*)(index * 72L + (long)(*(int*)vector));
 			Struct_History* slot = (Struct_History*)(*(int*)((IntPtr)vector + 4));
@@ -775,7 +775,7 @@ internal partial class Module1
 			{
 				if (slot != null)
 				{
-					xub(slot, source);
+					Struct_History_ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -791,7 +791,7 @@ internal partial class Module1
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			ybx(vector, 1U);
+			_Reserve(vector, 1U);
 		}
 		Struct_History* target = (Struct_History*)(*(int*)((IntPtr)vector + 4));
 		bool copied = false;
@@ -799,7 +799,7 @@ internal partial class Module1
 		{
 			if (target != null)
 			{
-				xub(target, _Val);
+				Struct_History_ctor(target, _Val);
 			}
 			copied = true;
 		}
@@ -813,7 +813,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 72;
 	}
 
-	internal unsafe static std.zl* xwt(std.zl* vector)
+	internal unsafe static std.vector_Struct_Drive_Language* vector_ctor(std.vector_Struct_Drive_Language* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -825,12 +825,12 @@ internal partial class Module1
 	/// Elements here are released from start to end before the storage is freed, so each element's
 	/// own resources are let go first.
 	/// </summary>
-	internal unsafe static void xwu(std.zl* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_Drive_Language* vector)
 	{
 		uint first = (uint)(*(int*)vector);
 		if (first != 0U)
 		{
-			ysl(first, *(int*)((IntPtr)vector + 4), (std.agq*)((IntPtr)vector + 12));
+			_Destroy_range(first, *(int*)((IntPtr)vector + 4), (std.allocator_Struct_Drive_Language*)((IntPtr)vector + 12));
 			@delete(*(int*)vector);
 		}
 		*(int*)vector = 0;
@@ -838,7 +838,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 8) = 0;
 	}
 
-	internal unsafe static void xwv(std.zl* vector, Struct_Drive_Language* _Val)
+	internal unsafe static void push_back(std.vector_Struct_Drive_Language* vector, Struct_Drive_Language* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		bool inside = (uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val;
@@ -849,24 +849,24 @@ internal partial class Module1
 			uint index = (uint)(int)(((long)_Val - (long)(*(int*)vector)) / 36L);
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				ych(vector, 1U);
+				_Reserve(vector, 1U);
 			}
 			// Copies from the element re-found at start plus index times 36, after any growth,
 			// into the slot at the used end.
-			ywo((std.agq*)((IntPtr)vector + 12), *(int*)((IntPtr)vector + 4), (int)(index * 36U) + *(int*)vector);
+			construct((std.allocator_Struct_Drive_Language*)((IntPtr)vector + 12), *(int*)((IntPtr)vector + 4), (int)(index * 36U) + *(int*)vector);
 			*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 36;
 			return;
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			ych(vector, 1U);
+			_Reserve(vector, 1U);
 		}
 		// Source lies outside this array, so it is copied directly from _Val.
-		yzi(*(int*)((IntPtr)vector + 4), _Val);
+		Struct_Drive_Language_ctor(*(int*)((IntPtr)vector + 4), _Val);
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 36;
 	}
 
-	internal unsafe static std.zm* xwx(std.zm* vector)
+	internal unsafe static std.vector_Struct_Drive_Version* vector_ctor(std.vector_Struct_Drive_Version* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -874,12 +874,12 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xwy(std.zm* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_Drive_Version* vector)
 	{
-		ycs(vector);
+		_Tidy(vector);
 	}
 
-	internal unsafe static void xwz(std.zm* vector, Struct_Drive_Version* _Val)
+	internal unsafe static void push_back(std.vector_Struct_Drive_Version* vector, Struct_Drive_Version* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		bool inside = (uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val;
@@ -890,21 +890,21 @@ internal partial class Module1
 			uint index = (uint)(int)(((long)_Val - (long)(*(int*)vector)) / 44L);
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				ycr(vector, 1U);
+				_Reserve(vector, 1U);
 			}
-			ywr((std.ags*)((IntPtr)vector + 12), *(int*)((IntPtr)vector + 4), (int)(index * 44U) + *(int*)vector);
+			construct((std.allocator_Struct_Drive_Version*)((IntPtr)vector + 12), *(int*)((IntPtr)vector + 4), (int)(index * 44U) + *(int*)vector);
 			*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 44;
 			return;
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			ycr(vector, 1U);
+			_Reserve(vector, 1U);
 		}
-		yzj(*(int*)((IntPtr)vector + 4), _Val);
+		Struct_Drive_Version_ctor(*(int*)((IntPtr)vector + 4), _Val);
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 44;
 	}
 
-	internal unsafe static std.afo* xxb(std.afo* vector)
+	internal unsafe static std.vector_Struct_MDI2* vector_ctor(std.vector_Struct_MDI2* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -912,15 +912,15 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xxc(std.afo* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_MDI2* vector)
 	{
-		ycz(vector);
+		_Tidy(vector);
 	}
 
 	/// <summary>
 	/// Count is the used span divided by 244; e.g. 732 bytes gives 3 records.
 	/// </summary>
-	internal unsafe static uint xxd(std.afo* vector)
+	internal unsafe static uint size(std.vector_Struct_MDI2* vector)
 	{
 		return unchecked((uint)((*(int*)((IntPtr)vector + 4) - *(int*)vector) / 244));
 	}
@@ -928,12 +928,12 @@ internal partial class Module1
 	/// <summary>
 	/// No bound check; _Pos must be below the count.
 	/// </summary>
-	internal unsafe static Struct_MDI2* xxe(std.afo* vector, uint _Pos)
+	internal unsafe static Struct_MDI2* operator_subscript(std.vector_Struct_MDI2* vector, uint _Pos)
 	{
 		return (Struct_MDI2*)((int)(_Pos * 244U) + *(int*)vector);
 	}
 
-	internal unsafe static void xxf(std.afo* vector, Struct_MDI2* _Val)
+	internal unsafe static void push_back(std.vector_Struct_MDI2* vector, Struct_MDI2* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		bool inside = (uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val;
@@ -942,7 +942,7 @@ internal partial class Module1
 			long index = ((long)_Val - (long)(*(int*)vector)) / 244L;
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				ycy(vector, 1U);
+				_Reserve(vector, 1U);
 			}
 			Struct_MDI2* source = (Struct_MDI2*)(index * 244L + (long)(*(int*)vector));
 			Struct_MDI2* slot = (Struct_MDI2*)(*(int*)((IntPtr)vector + 4));
@@ -951,7 +951,7 @@ internal partial class Module1
 			{
 				if (slot != null)
 				{
-					xtf(slot, source);
+					Struct_MDI2_ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -967,7 +967,7 @@ internal partial class Module1
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			ycy(vector, 1U);
+			_Reserve(vector, 1U);
 		}
 		Struct_MDI2* target = (Struct_MDI2*)(*(int*)((IntPtr)vector + 4));
 		bool copied = false;
@@ -975,7 +975,7 @@ internal partial class Module1
 		{
 			if (target != null)
 			{
-				xtf(target, _Val);
+				Struct_MDI2_ctor(target, _Val);
 			}
 			copied = true;
 		}
@@ -989,7 +989,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 244;
 	}
 
-	internal unsafe static std.afp* xxg(std.afp* vector)
+	internal unsafe static std.vector_Struct_DDI2* vector_ctor(std.vector_Struct_DDI2* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -997,12 +997,12 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xxh(std.afp* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_DDI2* vector)
 	{
-		ydg(vector);
+		_Tidy(vector);
 	}
 
-	internal unsafe static uint xxi(std.afp* vector)
+	internal unsafe static uint size(std.vector_Struct_DDI2* vector)
 	{
 		// Count uses 516-byte records; e.g. 1032 bytes used gives 2.
 		return unchecked((uint)((*(int*)((IntPtr)vector + 4) - *(int*)vector) / 516));
@@ -1011,12 +1011,12 @@ internal partial class Module1
 	/// <summary>
 	/// No bound check; _Pos must be below the count.
 	/// </summary>
-	internal unsafe static Struct_DDI2* xxj(std.afp* vector, uint _Pos)
+	internal unsafe static Struct_DDI2* operator_subscript(std.vector_Struct_DDI2* vector, uint _Pos)
 	{
 		return (Struct_DDI2*)((int)(_Pos * 516U) + *(int*)vector);
 	}
 
-	internal unsafe static void xxk(std.afp* vector, Struct_DDI2* _Val)
+	internal unsafe static void push_back(std.vector_Struct_DDI2* vector, Struct_DDI2* _Val)
 	{
 		uint last = (uint)(*(int*)((IntPtr)vector + 4));
 		bool inside = (uint)_Val < last && (uint)(*(int*)vector) <= (uint)_Val;
@@ -1025,7 +1025,7 @@ internal partial class Module1
 			long index = ((long)_Val - (long)(*(int*)vector)) / 516L;
 			if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 			{
-				ydf(vector, 1U);
+				_Reserve(vector, 1U);
 			}
 			Struct_DDI2* source = (Struct_DDI2*)(index * 516L + (long)(*(int*)vector));
 			Struct_DDI2* slot = (Struct_DDI2*)(*(int*)((IntPtr)vector + 4));
@@ -1034,7 +1034,7 @@ internal partial class Module1
 			{
 				if (slot != null)
 				{
-					xth(slot, source);
+					Struct_DDI2_ctor(slot, source);
 				}
 				constructed = true;
 			}
@@ -1050,7 +1050,7 @@ internal partial class Module1
 		}
 		if (last == (uint)(*(int*)((IntPtr)vector + 8)))
 		{
-			ydf(vector, 1U);
+			_Reserve(vector, 1U);
 		}
 		Struct_DDI2* target = (Struct_DDI2*)(*(int*)((IntPtr)vector + 4));
 		bool copied = false;
@@ -1058,7 +1058,7 @@ internal partial class Module1
 		{
 			if (target != null)
 			{
-				xth(target, _Val);
+				Struct_DDI2_ctor(target, _Val);
 			}
 			copied = true;
 		}
@@ -1072,7 +1072,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 4) = *(int*)((IntPtr)vector + 4) + 516;
 	}
 
-	internal unsafe static std.abb* xxl(std.abb* vector)
+	internal unsafe static std.vector_Struct_MDI* vector_ctor(std.vector_Struct_MDI* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -1080,7 +1080,7 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal unsafe static void xxm(std.abb* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_MDI* vector)
 	{
 		uint first = (uint)(*(int*)vector);
 		if (first != 0U)
@@ -1092,7 +1092,7 @@ internal partial class Module1
 		*(int*)((IntPtr)vector + 8) = 0;
 	}
 
-	internal unsafe static std.zn* xxo(std.zn* vector)
+	internal unsafe static std.vector_Struct_Drive_ModelFW* vector_ctor(std.vector_Struct_Drive_ModelFW* vector)
 	{
 		*(int*)vector = 0;
 		*(int*)((IntPtr)vector + 4) = 0;
@@ -1104,12 +1104,12 @@ internal partial class Module1
 	/// Elements are released over the used range before the storage is freed, then all pointers are
 	/// reset to empty.
 	/// </summary>
-	internal unsafe static void xxp(std.zn* vector)
+	internal unsafe static void vector_dtor(std.vector_Struct_Drive_ModelFW* vector)
 	{
 		uint first = (uint)(*(int*)vector);
 		if (first != 0U)
 		{
-			ysv(first, *(int*)((IntPtr)vector + 4), (std.aha*)((IntPtr)vector + 12), default(std._Nonscalar_ptr_iterator_tag));
+			_Destroy_range(first, *(int*)((IntPtr)vector + 4), (std.allocator_Struct_Drive_ModelFW*)((IntPtr)vector + 12), default(std._Nonscalar_ptr_iterator_tag));
 			@delete(*(int*)vector);
 		}
 		*(int*)vector = 0;

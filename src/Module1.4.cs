@@ -5,7 +5,7 @@ using std;
 
 internal partial class Module1
 {
-	internal unsafe static void xxq(zn* c, Struct_Drive_ModelFW* _Val)
+	internal unsafe static void push_back(vector_Struct_Drive_ModelFW* c, Struct_Drive_ModelFW* _Val)
 	{
 		// Each list header holds three 32-bit pointers: first element at offset 0, end of used
 		// elements at offset 4, end of reserved storage at offset 8. An allocator-like object sits
@@ -22,11 +22,11 @@ internal partial class Module1
 			// element before the new element can be built at the end.
 			if (last == *(uint*)((byte*)c + 8))
 			{
-				ydt(c, 1u);
+				_Reserve(c, 1u);
 			}
 			// The source address is rebuilt from the saved index and the first pointer read after
-			// the grow step. This keeps the copy correct even if ydt moved the block.
-			yxd((aha*)((byte*)c + 12), (Struct_Drive_ModelFW*)(*(int*)((byte*)c + 4)), (Struct_Drive_ModelFW*)(int)(index * 44 + *(uint*)c));
+			// the grow step. This keeps the copy correct even if _Reserve moved the block.
+			construct((allocator_Struct_Drive_ModelFW*)((byte*)c + 12), (Struct_Drive_ModelFW*)(*(int*)((byte*)c + 4)), (Struct_Drive_ModelFW*)(int)(index * 44 + *(uint*)c));
 			*(int*)((byte*)c + 4) = *(int*)((byte*)c + 4) + 44;
 			return;
 		}
@@ -34,9 +34,9 @@ internal partial class Module1
 		// needed.
 		if (last == *(uint*)((byte*)c + 8))
 		{
-			ydt(c, 1u);
+			_Reserve(c, 1u);
 		}
-		yzn((Struct_Drive_ModelFW*)(*(int*)((byte*)c + 4)), _Val);
+		Struct_Drive_ModelFW_ctor((Struct_Drive_ModelFW*)(*(int*)((byte*)c + 4)), _Val);
 		*(int*)((byte*)c + 4) = *(int*)((byte*)c + 4) + 44;
 	}
 
@@ -44,7 +44,7 @@ internal partial class Module1
 	/// Counts the 16-bit units up to the first zero unit, then passes that count on. An empty
 	/// string gives a length of zero.
 	/// </summary>
-	internal unsafe static un* rxn(un* c, char* _Ptr)
+	internal unsafe static basic_string_wchar_t* append(basic_string_wchar_t* c, char* _Ptr)
 	{
 		char* end = _Ptr;
 		if (*(short*)_Ptr != 0)
@@ -58,14 +58,14 @@ internal partial class Module1
 		// The byte distance is halved to count characters. For example, 10 bytes between the two
 		// pointers gives a length of 5. The terminating zero is not counted.
 		uint length = (uint)((int)((uint)((byte*)end - (byte*)_Ptr)) >> 1);
-		return rxn(c, _Ptr, length);
+		return append(c, _Ptr, length);
 	}
 
 	/// <summary>
 	/// Copies the first-element pointer from offset 0 into the caller's result slot and returns
 	/// that slot.
 	/// </summary>
-	internal unsafe static ahc* xxr(ze* c, ahc* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_Parameter* begin(vector_Struct_Parameter* c, _Vector_iterator_Struct_Parameter* _Ret_val)
 	{
 		*(uint*)_Ret_val = *(uint*)c;
 		return _Ret_val;
@@ -74,21 +74,21 @@ internal partial class Module1
 	/// <summary>
 	/// Copies the used-end pointer from offset 4, so the result marks one past the last element.
 	/// </summary>
-	internal unsafe static ahc* xxs(ze* c, ahc* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_Parameter* end(vector_Struct_Parameter* c, _Vector_iterator_Struct_Parameter* _Ret_val)
 	{
 		*(int*)_Ret_val = *(int*)((byte*)c + 4);
 		return _Ret_val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool xxu(ze* c, Struct_Parameter* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_Parameter* c, Struct_Parameter* _Ptr)
 	{
 		// True only for addresses within the half-open range from the first element up to the used
 		// end. An address equal to the used end, or any address in an empty list, gives false.
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void xxx(ze* c, Struct_Parameter* _First, Struct_Parameter* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_Parameter* c, Struct_Parameter* _First, Struct_Parameter* _Last)
 	{
 	}
 
@@ -96,7 +96,7 @@ internal partial class Module1
 	/// Starts a list with all three pointers at zero. The release methods treat a zero first
 	/// pointer as owning no storage.
 	/// </summary>
-	internal unsafe static ahd* xxy(ahd* c, afq* _Al)
+	internal unsafe static _Vector_val_Struct_Parameter* _Vector_val_ctor(_Vector_val_Struct_Parameter* c, allocator_Struct_Parameter* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -104,34 +104,34 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void xxz(ahd* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_Parameter* c)
 	{
 	}
 
-	internal unsafe static afq* xya(afq* c)
+	internal unsafe static allocator_Struct_Parameter* allocator_ctor(allocator_Struct_Parameter* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static afq* xya(afq* c, afq* A_2)
+	internal unsafe static allocator_Struct_Parameter* allocator_ctor(allocator_Struct_Parameter* c, allocator_Struct_Parameter* A_2)
 	{
 		return c;
 	}
 
-	internal unsafe static ahe* xyb(zf* c, ahe* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_DynamicItem_SubItem* begin(vector_Struct_DynamicItem_SubItem* c, _Vector_iterator_Struct_DynamicItem_SubItem* _Ret_val)
 	{
 		*(uint*)_Ret_val = *(uint*)c;
 		return _Ret_val;
 	}
 
-	internal unsafe static ahe* xyc(zf* c, ahe* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_DynamicItem_SubItem* end(vector_Struct_DynamicItem_SubItem* c, _Vector_iterator_Struct_DynamicItem_SubItem* _Ret_val)
 	{
 		*(int*)_Ret_val = *(int*)((byte*)c + 4);
 		return _Ret_val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool xye(zf* c, Struct_DynamicItem_SubItem* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_DynamicItem_SubItem* c, Struct_DynamicItem_SubItem* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
@@ -140,7 +140,7 @@ internal partial class Module1
 	/// Releases every element and then the block. Afterwards all three pointers are zero, so a
 	/// second call or a later reuse sees an empty list.
 	/// </summary>
-	internal unsafe static void xyg(zf* c)
+	internal unsafe static void _Tidy(vector_Struct_DynamicItem_SubItem* c)
 	{
 		uint first = *(uint*)c;
 		// A zero first pointer means nothing was ever allocated. Both the per-element cleanup and
@@ -157,7 +157,7 @@ internal partial class Module1
 				{
 					// Each element is cleaned up before the block is freed, because the element
 					// may own further storage that delete alone would not release.
-					xtw(item);
+					Struct_DynamicItem_SubItem_dtor(item);
 					// Sub-items are 84 bytes apart. The step must match the element size, or the
 					// walk would never land exactly on the used end.
 					item = (Struct_DynamicItem_SubItem*)((byte*)item + 84);
@@ -172,11 +172,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void xyh(zf* c, Struct_DynamicItem_SubItem* _First, Struct_DynamicItem_SubItem* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_DynamicItem_SubItem* c, Struct_DynamicItem_SubItem* _First, Struct_DynamicItem_SubItem* _Last)
 	{
 	}
 
-	internal unsafe static ahf* xyi(ahf* c, afs* _Al)
+	internal unsafe static _Vector_val_Struct_DynamicItem_SubItem* _Vector_val_ctor(_Vector_val_Struct_DynamicItem_SubItem* c, allocator_Struct_DynamicItem_SubItem* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -184,27 +184,27 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void xyj(ahf* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_DynamicItem_SubItem* c)
 	{
 	}
 
-	internal unsafe static afs* xyk(afs* c)
+	internal unsafe static allocator_Struct_DynamicItem_SubItem* allocator_ctor(allocator_Struct_DynamicItem_SubItem* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static afs* xyk(afs* c, afs* A_2)
+	internal unsafe static allocator_Struct_DynamicItem_SubItem* allocator_ctor(allocator_Struct_DynamicItem_SubItem* c, allocator_Struct_DynamicItem_SubItem* A_2)
 	{
 		return c;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool xyl(zg* c, Struct_DynamicItem* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_DynamicItem* c, Struct_DynamicItem* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void xyn(zg* c)
+	internal unsafe static void _Tidy(vector_Struct_DynamicItem* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -215,7 +215,7 @@ internal partial class Module1
 			{
 				do
 				{
-					xtu(item);
+					Struct_DynamicItem_dtor(item);
 					// Dynamic items are 72 bytes apart.
 					item = (Struct_DynamicItem*)((byte*)item + 72);
 				}
@@ -228,11 +228,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void xyo(zg* c, Struct_DynamicItem* _First, Struct_DynamicItem* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_DynamicItem* c, Struct_DynamicItem* _First, Struct_DynamicItem* _Last)
 	{
 	}
 
-	internal unsafe static ahg* xyp(ahg* c, afu* _Al)
+	internal unsafe static _Vector_val_Struct_DynamicItem* _Vector_val_ctor(_Vector_val_Struct_DynamicItem* c, allocator_Struct_DynamicItem* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -240,39 +240,39 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void xyq(ahg* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_DynamicItem* c)
 	{
 	}
 
-	internal unsafe static afu* xyr(afu* c)
+	internal unsafe static allocator_Struct_DynamicItem* allocator_ctor(allocator_Struct_DynamicItem* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static afu* xyr(afu* c, afu* A_2)
+	internal unsafe static allocator_Struct_DynamicItem* allocator_ctor(allocator_Struct_DynamicItem* c, allocator_Struct_DynamicItem* A_2)
 	{
 		return c;
 	}
 
-	internal unsafe static ahh* xys(aax* c, ahh* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_HWInforItem_SubItem* begin(vector_Struct_HWInforItem_SubItem* c, _Vector_iterator_Struct_HWInforItem_SubItem* _Ret_val)
 	{
 		*(uint*)_Ret_val = *(uint*)c;
 		return _Ret_val;
 	}
 
-	internal unsafe static ahh* xyt(aax* c, ahh* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_HWInforItem_SubItem* end(vector_Struct_HWInforItem_SubItem* c, _Vector_iterator_Struct_HWInforItem_SubItem* _Ret_val)
 	{
 		*(int*)_Ret_val = *(int*)((byte*)c + 4);
 		return _Ret_val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool xyv(aax* c, Struct_HWInforItem_SubItem* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_HWInforItem_SubItem* c, Struct_HWInforItem_SubItem* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void xyx(aax* c)
+	internal unsafe static void _Tidy(vector_Struct_HWInforItem_SubItem* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -283,7 +283,7 @@ internal partial class Module1
 			{
 				do
 				{
-					xua(item);
+					Struct_HWInforItem_SubItem_dtor(item);
 					// Hardware-information sub-items are 84 bytes apart.
 					item = (Struct_HWInforItem_SubItem*)((byte*)item + 84);
 				}
@@ -296,11 +296,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void xyy(aax* c, Struct_HWInforItem_SubItem* _First, Struct_HWInforItem_SubItem* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_HWInforItem_SubItem* c, Struct_HWInforItem_SubItem* _First, Struct_HWInforItem_SubItem* _Last)
 	{
 	}
 
-	internal unsafe static ahi* xyz(ahi* c, afw* _Al)
+	internal unsafe static _Vector_val_Struct_HWInforItem_SubItem* _Vector_val_ctor(_Vector_val_Struct_HWInforItem_SubItem* c, allocator_Struct_HWInforItem_SubItem* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -308,27 +308,27 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void xza(ahi* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_HWInforItem_SubItem* c)
 	{
 	}
 
-	internal unsafe static afw* xzb(afw* c)
+	internal unsafe static allocator_Struct_HWInforItem_SubItem* allocator_ctor(allocator_Struct_HWInforItem_SubItem* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static afw* xzb(afw* c, afw* A_2)
+	internal unsafe static allocator_Struct_HWInforItem_SubItem* allocator_ctor(allocator_Struct_HWInforItem_SubItem* c, allocator_Struct_HWInforItem_SubItem* A_2)
 	{
 		return c;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool xzc(aay* c, Struct_HWInforItem* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_HWInforItem* c, Struct_HWInforItem* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void xze(aay* c)
+	internal unsafe static void _Tidy(vector_Struct_HWInforItem* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -339,7 +339,7 @@ internal partial class Module1
 			{
 				do
 				{
-					xty(item);
+					Struct_HWInforItem_dtor(item);
 					// Hardware-information items are 72 bytes apart.
 					item = (Struct_HWInforItem*)((byte*)item + 72);
 				}
@@ -352,11 +352,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void xzf(aay* c, Struct_HWInforItem* _First, Struct_HWInforItem* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_HWInforItem* c, Struct_HWInforItem* _First, Struct_HWInforItem* _Last)
 	{
 	}
 
-	internal unsafe static ahj* xzg(ahj* c, afy* _Al)
+	internal unsafe static _Vector_val_Struct_HWInforItem* _Vector_val_ctor(_Vector_val_Struct_HWInforItem* c, allocator_Struct_HWInforItem* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -364,43 +364,43 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void xzh(ahj* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_HWInforItem* c)
 	{
 	}
 
-	internal unsafe static afy* xzi(afy* c)
+	internal unsafe static allocator_Struct_HWInforItem* allocator_ctor(allocator_Struct_HWInforItem* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static afy* xzi(afy* c, afy* A_2)
+	internal unsafe static allocator_Struct_HWInforItem* allocator_ctor(allocator_Struct_HWInforItem* c, allocator_Struct_HWInforItem* A_2)
 	{
 		return c;
 	}
 
-	internal unsafe static ahk* xzj(zh* c, ahk* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_MonitorItem* begin(vector_Struct_MonitorItem* c, _Vector_iterator_Struct_MonitorItem* _Ret_val)
 	{
 		*(uint*)_Ret_val = *(uint*)c;
 		return _Ret_val;
 	}
 
-	internal unsafe static ahk* xzk(zh* c, ahk* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_MonitorItem* end(vector_Struct_MonitorItem* c, _Vector_iterator_Struct_MonitorItem* _Ret_val)
 	{
 		*(int*)_Ret_val = *(int*)((byte*)c + 4);
 		return _Ret_val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool xzm(zh* c, Struct_MonitorItem* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_MonitorItem* c, Struct_MonitorItem* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void xzp(zh* c, Struct_MonitorItem* _First, Struct_MonitorItem* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_MonitorItem* c, Struct_MonitorItem* _First, Struct_MonitorItem* _Last)
 	{
 	}
 
-	internal unsafe static ahl* xzq(ahl* c, aga* _Al)
+	internal unsafe static _Vector_val_Struct_MonitorItem* _Vector_val_ctor(_Vector_val_Struct_MonitorItem* c, allocator_Struct_MonitorItem* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -408,43 +408,43 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void xzr(ahl* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_MonitorItem* c)
 	{
 	}
 
-	internal unsafe static aga* xzs(aga* c)
+	internal unsafe static allocator_Struct_MonitorItem* allocator_ctor(allocator_Struct_MonitorItem* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static aga* xzs(aga* c, aga* A_2)
+	internal unsafe static allocator_Struct_MonitorItem* allocator_ctor(allocator_Struct_MonitorItem* c, allocator_Struct_MonitorItem* A_2)
 	{
 		return c;
 	}
 
-	internal unsafe static ahm* xzt(zi* c, ahm* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_HistoryItem* begin(vector_Struct_HistoryItem* c, _Vector_iterator_Struct_HistoryItem* _Ret_val)
 	{
 		*(uint*)_Ret_val = *(uint*)c;
 		return _Ret_val;
 	}
 
-	internal unsafe static ahm* xzu(zi* c, ahm* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_HistoryItem* end(vector_Struct_HistoryItem* c, _Vector_iterator_Struct_HistoryItem* _Ret_val)
 	{
 		*(int*)_Ret_val = *(int*)((byte*)c + 4);
 		return _Ret_val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool xzw(zi* c, Struct_HistoryItem* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_HistoryItem* c, Struct_HistoryItem* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void xzz(zi* c, Struct_HistoryItem* _First, Struct_HistoryItem* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_HistoryItem* c, Struct_HistoryItem* _First, Struct_HistoryItem* _Last)
 	{
 	}
 
-	internal unsafe static ahn* yaa(ahn* c, agc* _Al)
+	internal unsafe static _Vector_val_Struct_HistoryItem* _Vector_val_ctor(_Vector_val_Struct_HistoryItem* c, allocator_Struct_HistoryItem* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -452,27 +452,27 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void yab(ahn* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_HistoryItem* c)
 	{
 	}
 
-	internal unsafe static agc* yac(agc* c)
+	internal unsafe static allocator_Struct_HistoryItem* allocator_ctor(allocator_Struct_HistoryItem* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static agc* yac(agc* c, agc* A_2)
+	internal unsafe static allocator_Struct_HistoryItem* allocator_ctor(allocator_Struct_HistoryItem* c, allocator_Struct_HistoryItem* A_2)
 	{
 		return c;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool yae(aaz* c, Struct_DiagnosisItem* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_DiagnosisItem* c, Struct_DiagnosisItem* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void yag(aaz* c)
+	internal unsafe static void _Tidy(vector_Struct_DiagnosisItem* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -483,7 +483,7 @@ internal partial class Module1
 			{
 				do
 				{
-					vzy(item);
+					Struct_DiagnosisItem_dtor(item);
 					// Diagnosis items are 300 bytes apart.
 					item = (Struct_DiagnosisItem*)((byte*)item + 300);
 				}
@@ -496,11 +496,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void yah(aaz* c, Struct_DiagnosisItem* _First, Struct_DiagnosisItem* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_DiagnosisItem* c, Struct_DiagnosisItem* _First, Struct_DiagnosisItem* _Last)
 	{
 	}
 
-	internal unsafe static aho* yai(aho* c, age* _Al)
+	internal unsafe static _Vector_val_Struct_DiagnosisItem* _Vector_val_ctor(_Vector_val_Struct_DiagnosisItem* c, allocator_Struct_DiagnosisItem* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -508,34 +508,34 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void yaj(aho* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_DiagnosisItem* c)
 	{
 	}
 
-	internal unsafe static age* yak(age* c)
+	internal unsafe static allocator_Struct_DiagnosisItem* allocator_ctor(allocator_Struct_DiagnosisItem* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static age* yak(age* c, age* A_2)
+	internal unsafe static allocator_Struct_DiagnosisItem* allocator_ctor(allocator_Struct_DiagnosisItem* c, allocator_Struct_DiagnosisItem* A_2)
 	{
 		return c;
 	}
 
-	internal unsafe static ahp* yal(aba* c, ahp* _Ret_val)
+	internal unsafe static _Vector_iterator_int* begin(vector_int* c, _Vector_iterator_int* _Ret_val)
 	{
 		*(uint*)_Ret_val = *(uint*)c;
 		return _Ret_val;
 	}
 
-	internal unsafe static ahp* yam(aba* c, ahp* _Ret_val)
+	internal unsafe static _Vector_iterator_int* end(vector_int* c, _Vector_iterator_int* _Ret_val)
 	{
 		*(int*)_Ret_val = *(int*)((byte*)c + 4);
 		return _Ret_val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool yao(aba* c, int* _Ptr)
+	internal unsafe static bool _Inside(vector_int* c, int* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
@@ -543,7 +543,7 @@ internal partial class Module1
 	/// <summary>
 	/// The int elements need no per-element cleanup, so only the block is freed.
 	/// </summary>
-	internal unsafe static void yaq(aba* c)
+	internal unsafe static void _Tidy(vector_int* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -555,11 +555,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void yar(aba* c, int* _First, int* _Last)
+	internal unsafe static void _Orphan_range(vector_int* c, int* _First, int* _Last)
 	{
 	}
 
-	internal unsafe static ahq* yas(ahq* c, agg* _Al)
+	internal unsafe static _Vector_val_int* _Vector_val_ctor(_Vector_val_int* c, allocator_int* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -567,27 +567,27 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void yat(ahq* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_int* c)
 	{
 	}
 
-	internal unsafe static agg* yau(agg* c)
+	internal unsafe static allocator_int* allocator_ctor(allocator_int* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static agg* yau(agg* c, agg* A_2)
+	internal unsafe static allocator_int* allocator_ctor(allocator_int* c, allocator_int* A_2)
 	{
 		return c;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool yav(acp* c, Struct_Diagnosis_Table* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_Diagnosis_Table* c, Struct_Diagnosis_Table* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void yax(acp* c)
+	internal unsafe static void _Tidy(vector_Struct_Diagnosis_Table* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -598,7 +598,7 @@ internal partial class Module1
 			{
 				do
 				{
-					waa(item);
+					Struct_Diagnosis_Table_dtor(item);
 					// Diagnosis table entries are 76 bytes apart.
 					item = (Struct_Diagnosis_Table*)((byte*)item + 76);
 				}
@@ -611,11 +611,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void yay(acp* c, Struct_Diagnosis_Table* _First, Struct_Diagnosis_Table* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_Diagnosis_Table* c, Struct_Diagnosis_Table* _First, Struct_Diagnosis_Table* _Last)
 	{
 	}
 
-	internal unsafe static ahr* yaz(ahr* c, agi* _Al)
+	internal unsafe static _Vector_val_Struct_Diagnosis_Table* _Vector_val_ctor(_Vector_val_Struct_Diagnosis_Table* c, allocator_Struct_Diagnosis_Table* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -623,22 +623,22 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void yba(ahr* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_Diagnosis_Table* c)
 	{
 	}
 
-	internal unsafe static agi* ybb(agi* c)
+	internal unsafe static allocator_Struct_Diagnosis_Table* allocator_ctor(allocator_Struct_Diagnosis_Table* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static agi* ybb(agi* c, agi* A_2)
+	internal unsafe static allocator_Struct_Diagnosis_Table* allocator_ctor(allocator_Struct_Diagnosis_Table* c, allocator_Struct_Diagnosis_Table* A_2)
 	{
 		return c;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ybc(afn* c, Struct_DiagRead* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_DiagRead* c, Struct_DiagRead* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
@@ -646,7 +646,7 @@ internal partial class Module1
 	/// <summary>
 	/// Here only the block is freed. No per-element cleanup is called for these elements.
 	/// </summary>
-	internal unsafe static void ybe(afn* c)
+	internal unsafe static void _Tidy(vector_Struct_DiagRead* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -658,11 +658,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void ybf(afn* c, Struct_DiagRead* _First, Struct_DiagRead* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_DiagRead* c, Struct_DiagRead* _First, Struct_DiagRead* _Last)
 	{
 	}
 
-	internal unsafe static ahs* ybg(ahs* c, agk* _Al)
+	internal unsafe static _Vector_val_Struct_DiagRead* _Vector_val_ctor(_Vector_val_Struct_DiagRead* c, allocator_Struct_DiagRead* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -670,39 +670,39 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void ybh(ahs* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_DiagRead* c)
 	{
 	}
 
-	internal unsafe static agk* ybi(agk* c)
+	internal unsafe static allocator_Struct_DiagRead* allocator_ctor(allocator_Struct_DiagRead* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static agk* ybi(agk* c, agk* A_2)
+	internal unsafe static allocator_Struct_DiagRead* allocator_ctor(allocator_Struct_DiagRead* c, allocator_Struct_DiagRead* A_2)
 	{
 		return c;
 	}
 
-	internal unsafe static aht* ybj(zj* c, aht* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_Monitor* begin(vector_Struct_Monitor* c, _Vector_iterator_Struct_Monitor* _Ret_val)
 	{
 		*(uint*)_Ret_val = *(uint*)c;
 		return _Ret_val;
 	}
 
-	internal unsafe static aht* ybk(zj* c, aht* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_Monitor* end(vector_Struct_Monitor* c, _Vector_iterator_Struct_Monitor* _Ret_val)
 	{
 		*(int*)_Ret_val = *(int*)((byte*)c + 4);
 		return _Ret_val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ybm(zj* c, Struct_Monitor* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_Monitor* c, Struct_Monitor* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void ybo(zj* c)
+	internal unsafe static void _Tidy(vector_Struct_Monitor* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -713,7 +713,7 @@ internal partial class Module1
 			{
 				do
 				{
-					xum(item);
+					Struct_Monitor_dtor(item);
 					// Monitor entries are 72 bytes apart.
 					item = (Struct_Monitor*)((byte*)item + 72);
 				}
@@ -726,11 +726,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void ybp(zj* c, Struct_Monitor* _First, Struct_Monitor* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_Monitor* c, Struct_Monitor* _First, Struct_Monitor* _Last)
 	{
 	}
 
-	internal unsafe static ahu* ybq(ahu* c, agm* _Al)
+	internal unsafe static _Vector_val_Struct_Monitor* _Vector_val_ctor(_Vector_val_Struct_Monitor* c, allocator_Struct_Monitor* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -738,39 +738,39 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void ybr(ahu* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_Monitor* c)
 	{
 	}
 
-	internal unsafe static agm* ybs(agm* c)
+	internal unsafe static allocator_Struct_Monitor* allocator_ctor(allocator_Struct_Monitor* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static agm* ybs(agm* c, agm* A_2)
+	internal unsafe static allocator_Struct_Monitor* allocator_ctor(allocator_Struct_Monitor* c, allocator_Struct_Monitor* A_2)
 	{
 		return c;
 	}
 
-	internal unsafe static ahv* ybt(zk* c, ahv* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_History* begin(vector_Struct_History* c, _Vector_iterator_Struct_History* _Ret_val)
 	{
 		*(uint*)_Ret_val = *(uint*)c;
 		return _Ret_val;
 	}
 
-	internal unsafe static ahv* ybu(zk* c, ahv* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_History* end(vector_Struct_History* c, _Vector_iterator_Struct_History* _Ret_val)
 	{
 		*(int*)_Ret_val = *(int*)((byte*)c + 4);
 		return _Ret_val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ybw(zk* c, Struct_History* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_History* c, Struct_History* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void yby(zk* c)
+	internal unsafe static void _Tidy(vector_Struct_History* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -781,7 +781,7 @@ internal partial class Module1
 			{
 				do
 				{
-					xuc(item);
+					Struct_History_dtor(item);
 					// History entries are 72 bytes apart.
 					item = (Struct_History*)((byte*)item + 72);
 				}
@@ -794,11 +794,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void ybz(zk* c, Struct_History* _First, Struct_History* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_History* c, Struct_History* _First, Struct_History* _Last)
 	{
 	}
 
-	internal unsafe static ahw* yca(ahw* c, ago* _Al)
+	internal unsafe static _Vector_val_Struct_History* _Vector_val_ctor(_Vector_val_Struct_History* c, allocator_Struct_History* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -806,46 +806,46 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void ycb(ahw* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_History* c)
 	{
 	}
 
-	internal unsafe static ago* ycc(ago* c)
+	internal unsafe static allocator_Struct_History* allocator_ctor(allocator_Struct_History* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static ago* ycc(ago* c, ago* A_2)
+	internal unsafe static allocator_Struct_History* allocator_ctor(allocator_Struct_History* c, allocator_Struct_History* A_2)
 	{
 		return c;
 	}
 
-	internal unsafe static ahx* ycd(zl* c, ahx* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_Drive_Language* begin(vector_Struct_Drive_Language* c, _Vector_iterator_Struct_Drive_Language* _Ret_val)
 	{
 		*(uint*)_Ret_val = *(uint*)c;
 		return _Ret_val;
 	}
 
-	internal unsafe static ahx* yce(zl* c, ahx* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_Drive_Language* end(vector_Struct_Drive_Language* c, _Vector_iterator_Struct_Drive_Language* _Ret_val)
 	{
 		*(int*)_Ret_val = *(int*)((byte*)c + 4);
 		return _Ret_val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ycg(zl* c, Struct_Drive_Language* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_Drive_Language* c, Struct_Drive_Language* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void yci(zl* c)
+	internal unsafe static void _Tidy(vector_Struct_Drive_Language* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
 		{
-			// Element cleanup is handed to ysl over the whole range from first to used end, with
+			// Element cleanup is handed to _Destroy_range over the whole range from first to used end, with
 			// the object at offset 12. It runs before the block is deleted.
-			ysl((Struct_Drive_Language*)first, (Struct_Drive_Language*)(*(uint*)((byte*)c + 4)), (agq*)((byte*)c + 12));
+			_Destroy_range((Struct_Drive_Language*)first, (Struct_Drive_Language*)(*(uint*)((byte*)c + 4)), (allocator_Struct_Drive_Language*)((byte*)c + 12));
 			delete((void*)(*(uint*)c));
 		}
 		*(int*)c = 0;
@@ -853,11 +853,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void ycj(zl* c, Struct_Drive_Language* _First, Struct_Drive_Language* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_Drive_Language* c, Struct_Drive_Language* _First, Struct_Drive_Language* _Last)
 	{
 	}
 
-	internal unsafe static ahy* yck(ahy* c, agq* _Al)
+	internal unsafe static _Vector_val_Struct_Drive_Language* _Vector_val_ctor(_Vector_val_Struct_Drive_Language* c, allocator_Struct_Drive_Language* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -865,39 +865,39 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void ycl(ahy* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_Drive_Language* c)
 	{
 	}
 
-	internal unsafe static agq* ycm(agq* c)
+	internal unsafe static allocator_Struct_Drive_Language* allocator_ctor(allocator_Struct_Drive_Language* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static agq* ycm(agq* c, agq* A_2)
+	internal unsafe static allocator_Struct_Drive_Language* allocator_ctor(allocator_Struct_Drive_Language* c, allocator_Struct_Drive_Language* A_2)
 	{
 		return c;
 	}
 
-	internal unsafe static ahz* ycn(zm* c, ahz* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_Drive_Version* begin(vector_Struct_Drive_Version* c, _Vector_iterator_Struct_Drive_Version* _Ret_val)
 	{
 		*(uint*)_Ret_val = *(uint*)c;
 		return _Ret_val;
 	}
 
-	internal unsafe static ahz* yco(zm* c, ahz* _Ret_val)
+	internal unsafe static _Vector_iterator_Struct_Drive_Version* end(vector_Struct_Drive_Version* c, _Vector_iterator_Struct_Drive_Version* _Ret_val)
 	{
 		*(int*)_Ret_val = *(int*)((byte*)c + 4);
 		return _Ret_val;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ycq(zm* c, Struct_Drive_Version* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_Drive_Version* c, Struct_Drive_Version* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void ycs(zm* c)
+	internal unsafe static void _Tidy(vector_Struct_Drive_Version* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -908,7 +908,7 @@ internal partial class Module1
 			{
 				do
 				{
-					xui(item);
+					Struct_Drive_Version_dtor(item);
 					// Drive version entries are 44 bytes apart.
 					item = (Struct_Drive_Version*)((byte*)item + 44);
 				}
@@ -921,11 +921,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void yct(zm* c, Struct_Drive_Version* _First, Struct_Drive_Version* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_Drive_Version* c, Struct_Drive_Version* _First, Struct_Drive_Version* _Last)
 	{
 	}
 
-	internal unsafe static aia* ycu(aia* c, ags* _Al)
+	internal unsafe static _Vector_val_Struct_Drive_Version* _Vector_val_ctor(_Vector_val_Struct_Drive_Version* c, allocator_Struct_Drive_Version* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -933,27 +933,27 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void ycv(aia* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_Drive_Version* c)
 	{
 	}
 
-	internal unsafe static ags* ycw(ags* c)
+	internal unsafe static allocator_Struct_Drive_Version* allocator_ctor(allocator_Struct_Drive_Version* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static ags* ycw(ags* c, ags* A_2)
+	internal unsafe static allocator_Struct_Drive_Version* allocator_ctor(allocator_Struct_Drive_Version* c, allocator_Struct_Drive_Version* A_2)
 	{
 		return c;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ycx(afo* c, Struct_MDI2* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_MDI2* c, Struct_MDI2* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void ycz(afo* c)
+	internal unsafe static void _Tidy(vector_Struct_MDI2* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -964,7 +964,7 @@ internal partial class Module1
 			{
 				do
 				{
-					xtg(item);
+					Struct_MDI2_dtor(item);
 					// Entries are 244 bytes apart.
 					item = (Struct_MDI2*)((byte*)item + 244);
 				}
@@ -977,11 +977,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void yda(afo* c, Struct_MDI2* _First, Struct_MDI2* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_MDI2* c, Struct_MDI2* _First, Struct_MDI2* _Last)
 	{
 	}
 
-	internal unsafe static aib* ydb(aib* c, agu* _Al)
+	internal unsafe static _Vector_val_Struct_MDI2* _Vector_val_ctor(_Vector_val_Struct_MDI2* c, allocator_Struct_MDI2* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -989,27 +989,27 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void ydc(aib* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_MDI2* c)
 	{
 	}
 
-	internal unsafe static agu* ydd(agu* c)
+	internal unsafe static allocator_Struct_MDI2* allocator_ctor(allocator_Struct_MDI2* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static agu* ydd(agu* c, agu* A_2)
+	internal unsafe static allocator_Struct_MDI2* allocator_ctor(allocator_Struct_MDI2* c, allocator_Struct_MDI2* A_2)
 	{
 		return c;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool yde(afp* c, Struct_DDI2* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_DDI2* c, Struct_DDI2* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
 
-	internal unsafe static void ydg(afp* c)
+	internal unsafe static void _Tidy(vector_Struct_DDI2* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -1020,7 +1020,7 @@ internal partial class Module1
 			{
 				do
 				{
-					xti(item);
+					Struct_DDI2_dtor(item);
 					// Entries are 516 bytes apart.
 					item = (Struct_DDI2*)((byte*)item + 516);
 				}
@@ -1033,11 +1033,11 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void ydh(afp* c, Struct_DDI2* _First, Struct_DDI2* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_DDI2* c, Struct_DDI2* _First, Struct_DDI2* _Last)
 	{
 	}
 
-	internal unsafe static aic* ydi(aic* c, agw* _Al)
+	internal unsafe static _Vector_val_Struct_DDI2* _Vector_val_ctor(_Vector_val_Struct_DDI2* c, allocator_Struct_DDI2* _Al)
 	{
 		*(uint*)c = 0u;
 		*(int*)((byte*)c + 4) = 0;
@@ -1045,22 +1045,22 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void ydj(aic* c)
+	internal unsafe static void _Vector_val_dtor(_Vector_val_Struct_DDI2* c)
 	{
 	}
 
-	internal unsafe static agw* ydk(agw* c)
+	internal unsafe static allocator_Struct_DDI2* allocator_ctor(allocator_Struct_DDI2* c)
 	{
 		return c;
 	}
 	[SpecialName]
-	internal unsafe static agw* ydk(agw* c, agw* A_2)
+	internal unsafe static allocator_Struct_DDI2* allocator_ctor(allocator_Struct_DDI2* c, allocator_Struct_DDI2* A_2)
 	{
 		return c;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool ydl(abb* c, Struct_MDI* _Ptr)
+	internal unsafe static bool _Inside(vector_Struct_MDI* c, Struct_MDI* _Ptr)
 	{
 		return (void*)_Ptr < (void*)(*(uint*)((byte*)c + 4)) && (void*)(*(int*)c) <= (void*)_Ptr;
 	}
@@ -1069,7 +1069,7 @@ internal partial class Module1
 	/// Only the block is freed. Afterwards the header reads as empty, the same as after the init
 	/// methods.
 	/// </summary>
-	internal unsafe static void ydn(abb* c)
+	internal unsafe static void _Tidy(vector_Struct_MDI* c)
 	{
 		uint first = *(uint*)c;
 		if (first != 0u)
@@ -1081,7 +1081,7 @@ internal partial class Module1
 		*(int*)((byte*)c + 8) = 0;
 	}
 
-	internal unsafe static void ydo(abb* c, Struct_MDI* _First, Struct_MDI* _Last)
+	internal unsafe static void _Orphan_range(vector_Struct_MDI* c, Struct_MDI* _First, Struct_MDI* _Last)
 	{
 	}
 }

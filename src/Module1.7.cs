@@ -30,10 +30,10 @@ internal partial class Module1
 
     /// <summary>
     /// Copies whole 36-byte elements from [_First, _Last) to _Dest. The leading part goes through
-    /// pkb and the two ints at +28 and +32 are copied directly. An empty range copies nothing. The
+    /// assign and the two ints at +28 and +32 are copied directly. An empty range copies nothing. The
     /// return value is the end of the destination range.
     /// </summary>
-    internal unsafe static Struct_Drive_Language* zen(
+    internal unsafe static Struct_Drive_Language* _Copy_impl(
         Struct_Drive_Language* _First, 
         Struct_Drive_Language* _Last, 
         Struct_Drive_Language* _Dest, 
@@ -42,7 +42,7 @@ internal partial class Module1
         if (_First != _Last)
             do
             {
-                pkb((std.un*)_Dest, (std.un*)_First, 0U, 0xFFFFFFFFU);
+                assign((std.basic_string_wchar_t*)_Dest, (std.basic_string_wchar_t*)_First, 0U, 0xFFFFFFFFU);
                 *(int*)((byte*)_Dest + 28) = *(int*)((byte*)_First + 28);
                 *(int*)((byte*)_Dest + 32) = *(int*)((byte*)_First + 32);
                 // 36/4 ints is one 36-byte element, so the step size must match the element
@@ -53,69 +53,69 @@ internal partial class Module1
             while (_First != _Last);
         return _Dest;
     }
-    internal unsafe static Struct_Drive_Language* zgq(
+    internal unsafe static Struct_Drive_Language* _Uninitialized_copy(
         Struct_Drive_Language* _First, 
         Struct_Drive_Language* _Last, 
         Struct_Drive_Language* _Dest, 
-        std.agq* _Al)
+        std.allocator_Struct_Drive_Language* _Al)
     {
         // Forwards with a non-scalar tag, so elements are copied one at a time and never as raw
         // blocks.
-        return zjw(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
+        return _Uninit_copy(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
     }
-    internal unsafe static Struct_Drive_Version* zgr(
-        std.aff _First, 
-        std.aff _Last, 
+    internal unsafe static Struct_Drive_Version* _Uninitialized_copy(
+        std._Vector_const_iterator_Struct_Drive_Version _First, 
+        std._Vector_const_iterator_Struct_Drive_Version _Last, 
         Struct_Drive_Version* _Dest, 
-        std.ags* _Al)
+        std.allocator_Struct_Drive_Version* _Al)
     {
-        return zjy(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
+        return _Uninit_copy(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
     }
-    internal unsafe static void zgt(Struct_DynamicItem_SubItem* _Ptr)
+    internal unsafe static void _Destroy(Struct_DynamicItem_SubItem* _Ptr)
     {
-        xtw(_Ptr); return;
+        Struct_DynamicItem_SubItem_dtor(_Ptr); return;
     }
-    internal unsafe static void zgu(Struct_DynamicItem* _Ptr)
+    internal unsafe static void _Destroy(Struct_DynamicItem* _Ptr)
     {
-        xtu(_Ptr); return;
+        Struct_DynamicItem_dtor(_Ptr); return;
     }
-    internal unsafe static void zgv(Struct_HWInforItem_SubItem* _Ptr)
+    internal unsafe static void _Destroy(Struct_HWInforItem_SubItem* _Ptr)
     {
-        xua(_Ptr); return;
+        Struct_HWInforItem_SubItem_dtor(_Ptr); return;
     }
-    internal unsafe static void zgw(Struct_HWInforItem* _Ptr)
+    internal unsafe static void _Destroy(Struct_HWInforItem* _Ptr)
     {
-        xty(_Ptr); return;
+        Struct_HWInforItem_dtor(_Ptr); return;
     }
-    internal unsafe static void zgz(Struct_DiagnosisItem* _Ptr)
+    internal unsafe static void _Destroy(Struct_DiagnosisItem* _Ptr)
     {
-        vzy(_Ptr); return;
+        Struct_DiagnosisItem_dtor(_Ptr); return;
     }
-    internal unsafe static void zha(Struct_Diagnosis_Table* _Ptr)
+    internal unsafe static void _Destroy(Struct_Diagnosis_Table* _Ptr)
     {
-        waa(_Ptr); return;
+        Struct_Diagnosis_Table_dtor(_Ptr); return;
     }
     /// <summary>
     /// Nothing needs releasing for this type.
     /// </summary>
-    internal unsafe static void zhb(Struct_DiagRead* _Ptr)
+    internal unsafe static void _Destroy(Struct_DiagRead* _Ptr)
     {
         // Empty
     }
-    internal unsafe static void zhc(Struct_Monitor* _Ptr)
+    internal unsafe static void _Destroy(Struct_Monitor* _Ptr)
     {
-        xum(_Ptr); return;
+        Struct_Monitor_dtor(_Ptr); return;
     }
-    internal unsafe static void zhd(Struct_History* _Ptr)
+    internal unsafe static void _Destroy(Struct_History* _Ptr)
     {
-        xuc(_Ptr); return;
+        Struct_History_dtor(_Ptr); return;
     }
     /// <summary>
     /// The word at offset 0 is released only when the value at +20 is 8 or more. The fields are
     /// then reset to 7, 0 and an empty first short, so calling this twice does not release the same
     /// memory again.
     /// </summary>
-    internal unsafe static void zhe(Struct_Drive_Language* _Ptr)
+    internal unsafe static void _Destroy(Struct_Drive_Language* _Ptr)
     {
         if (8U <= *(uint*)((byte*)_Ptr + 20))
             delete(*(void**)_Ptr);
@@ -123,19 +123,19 @@ internal partial class Module1
         *(int*)((byte*)_Ptr + 16) = 0;
         *((short *)_Ptr) = 0;
     }
-    internal unsafe static void zhf(Struct_Drive_Version* _Ptr)
+    internal unsafe static void _Destroy(Struct_Drive_Version* _Ptr)
     {
-        xui(_Ptr); return;
+        Struct_Drive_Version_dtor(_Ptr); return;
     }
-    internal unsafe static void zhg(Struct_MDI2* _Ptr)
+    internal unsafe static void _Destroy(Struct_MDI2* _Ptr)
     {
-        xtg(_Ptr); return;
+        Struct_MDI2_dtor(_Ptr); return;
     }
-    internal unsafe static void zhh(Struct_DDI2* _Ptr)
+    internal unsafe static void _Destroy(Struct_DDI2* _Ptr)
     {
-        xti(_Ptr); return;
+        Struct_DDI2_dtor(_Ptr); return;
     }
-    internal unsafe static void zhi(Struct_MDI* _Ptr)
+    internal unsafe static void _Destroy(Struct_MDI* _Ptr)
     {
         // Empty
     }
@@ -143,66 +143,66 @@ internal partial class Module1
     /// Runs the element cleanup, and when bit 0 of _Flags is set it also frees the storage. The
     /// pointer is returned either way, so callers must not use it after a delete.
     /// </summary>
-    internal unsafe static void* zhl(Struct_DynamicItem_SubItem* _Obj, uint _Flags)
+    internal unsafe static void* scalar_deleting_dtor(Struct_DynamicItem_SubItem* _Obj, uint _Flags)
     {
-        xtw(_Obj);
+        Struct_DynamicItem_SubItem_dtor(_Obj);
         if (0U != (_Flags & 1U))
             delete((void *)_Obj);
         return (void *)_Obj;
     }
-    internal unsafe static void* zhm(Struct_DynamicItem* _Obj, uint _Flags)
+    internal unsafe static void* scalar_deleting_dtor(Struct_DynamicItem* _Obj, uint _Flags)
     {
-        xtu(_Obj);
+        Struct_DynamicItem_dtor(_Obj);
         if (0U != (_Flags & 1U))
             delete((void *)_Obj);
         return (void *)_Obj;
     }
-    internal unsafe static void* zhn(Struct_HWInforItem_SubItem* _Obj, uint _Flags)
+    internal unsafe static void* scalar_deleting_dtor(Struct_HWInforItem_SubItem* _Obj, uint _Flags)
     {
-        xua(_Obj);
+        Struct_HWInforItem_SubItem_dtor(_Obj);
         if (0U != (_Flags & 1U))
             delete((void *)_Obj);
         return (void *)_Obj;
     }
-    internal unsafe static void* zho(Struct_HWInforItem* _Obj, uint _Flags)
+    internal unsafe static void* scalar_deleting_dtor(Struct_HWInforItem* _Obj, uint _Flags)
     {
-        xty(_Obj);
+        Struct_HWInforItem_dtor(_Obj);
         if (0U != (_Flags & 1U))
             delete((void *)_Obj);
         return (void *)_Obj;
     }
-    internal unsafe static void* zhr(Struct_DiagnosisItem* _Obj, uint _Flags)
+    internal unsafe static void* scalar_deleting_dtor(Struct_DiagnosisItem* _Obj, uint _Flags)
     {
-        vzy(_Obj);
+        Struct_DiagnosisItem_dtor(_Obj);
         if (0U != (_Flags & 1U))
             delete((void *)_Obj);
         return (void *)_Obj;
     }
-    internal unsafe static void* zhs(Struct_Diagnosis_Table* _Obj, uint _Flags)
+    internal unsafe static void* scalar_deleting_dtor(Struct_Diagnosis_Table* _Obj, uint _Flags)
     {
-        waa(_Obj);
+        Struct_Diagnosis_Table_dtor(_Obj);
         if (0U != (_Flags & 1U))
             delete((void *)_Obj);
         return (void *)_Obj;
     }
-    internal unsafe static void* zht(Struct_Monitor* _Obj, uint _Flags)
+    internal unsafe static void* scalar_deleting_dtor(Struct_Monitor* _Obj, uint _Flags)
     {
-        xum(_Obj);
+        Struct_Monitor_dtor(_Obj);
         if (0U != (_Flags & 1U))
             delete((void *)_Obj);
         return (void *)_Obj;
     }
-    internal unsafe static void* zhu(Struct_History* _Obj, uint _Flags)
+    internal unsafe static void* scalar_deleting_dtor(Struct_History* _Obj, uint _Flags)
     {
-        xuc(_Obj);
+        Struct_History_dtor(_Obj);
         if (0U != (_Flags & 1U))
             delete((void *)_Obj);
         return (void *)_Obj;
     }
     /// <summary>
-    /// Same reset as zhe, and bit 0 of _Flags also releases the object itself.
+    /// Same reset as _Destroy, and bit 0 of _Flags also releases the object itself.
     /// </summary>
-    internal unsafe static void* zhv(Struct_Drive_Language* _Obj, uint _Flags)
+    internal unsafe static void* scalar_deleting_dtor(Struct_Drive_Language* _Obj, uint _Flags)
     {
         if (8U <= *(uint*)((byte*)_Obj + 20))
             delete(*(void**)_Obj);
@@ -213,32 +213,32 @@ internal partial class Module1
             delete((void *)_Obj);
         return (void *)_Obj;
     }
-    internal unsafe static void* zhw(Struct_Drive_Version* _Obj, uint _Flags)
+    internal unsafe static void* scalar_deleting_dtor(Struct_Drive_Version* _Obj, uint _Flags)
     {
-        xui(_Obj);
+        Struct_Drive_Version_dtor(_Obj);
         if (0U != (_Flags & 1U))
             delete((void *)_Obj);
         return (void *)_Obj;
     }
-    internal unsafe static void* zhx(Struct_MDI2* _Obj, uint _Flags)
+    internal unsafe static void* scalar_deleting_dtor(Struct_MDI2* _Obj, uint _Flags)
     {
-        xtg(_Obj);
+        Struct_MDI2_dtor(_Obj);
         if (0U != (_Flags & 1U))
             delete((void *)_Obj);
         return (void *)_Obj;
     }
-    internal unsafe static void* zhy(Struct_DDI2* _Obj, uint _Flags)
+    internal unsafe static void* scalar_deleting_dtor(Struct_DDI2* _Obj, uint _Flags)
     {
-        xti(_Obj);
+        Struct_DDI2_dtor(_Obj);
         if (0U != (_Flags & 1U))
             delete((void *)_Obj);
         return (void *)_Obj;
     }
     /// <summary>
-    /// Constructs *_Ptr from _Val in place. A null _Ptr skips construction. If xtv throws, the
+    /// Constructs *_Ptr from _Val in place. A null _Ptr skips construction. If Struct_DynamicItem_SubItem_ctor throws, the
     /// finally block frees the storage and the exception propagates.
     /// </summary>
-    internal unsafe static void ansj(std.afs* _Al, Struct_DynamicItem_SubItem* _Ptr, Struct_DynamicItem_SubItem* _Val)
+    internal unsafe static void construct(std.allocator_Struct_DynamicItem_SubItem* _Al, Struct_DynamicItem_SubItem* _Ptr, Struct_DynamicItem_SubItem* _Val)
     {
         Struct_DynamicItem_SubItem* _Ptr1;
         bool constructed = false;
@@ -247,7 +247,7 @@ internal partial class Module1
         try
         {
             if (_Ptr != null)
-                xtv(_Ptr, _Val);
+                Struct_DynamicItem_SubItem_ctor(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -256,7 +256,7 @@ internal partial class Module1
                 delete((void *)_Ptr1, (void *)_Ptr);
         }
     }
-    internal unsafe static void ansk(std.afu* _Al, Struct_DynamicItem* _Ptr, Struct_DynamicItem* _Val)
+    internal unsafe static void construct(std.allocator_Struct_DynamicItem* _Al, Struct_DynamicItem* _Ptr, Struct_DynamicItem* _Val)
     {
         Struct_DynamicItem* _Ptr1;
         bool constructed = false;
@@ -265,7 +265,7 @@ internal partial class Module1
         try
         {
             if (_Ptr != null)
-                xtt(_Ptr, _Val);
+                Struct_DynamicItem_ctor(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -274,7 +274,7 @@ internal partial class Module1
                 delete((void *)_Ptr1, (void *)_Ptr);
         }
     }
-    internal unsafe static void ansl(std.afw* _Al, Struct_HWInforItem_SubItem* _Ptr, Struct_HWInforItem_SubItem* _Val)
+    internal unsafe static void construct(std.allocator_Struct_HWInforItem_SubItem* _Al, Struct_HWInforItem_SubItem* _Ptr, Struct_HWInforItem_SubItem* _Val)
     {
         Struct_HWInforItem_SubItem* _Ptr1;
         bool constructed = false;
@@ -283,7 +283,7 @@ internal partial class Module1
         try
         {
             if (_Ptr != null)
-                xtz(_Ptr, _Val);
+                Struct_HWInforItem_SubItem_ctor(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -292,7 +292,7 @@ internal partial class Module1
                 delete((void *)_Ptr1, (void *)_Ptr);
         }
     }
-    internal unsafe static void ansm(std.afy* _Al, Struct_HWInforItem* _Ptr, Struct_HWInforItem* _Val)
+    internal unsafe static void construct(std.allocator_Struct_HWInforItem* _Al, Struct_HWInforItem* _Ptr, Struct_HWInforItem* _Val)
     {
         Struct_HWInforItem* _Ptr1;
         bool constructed = false;
@@ -301,7 +301,7 @@ internal partial class Module1
         try
         {
             if (_Ptr != null)
-                xtx(_Ptr, _Val);
+                Struct_HWInforItem_ctor(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -310,7 +310,7 @@ internal partial class Module1
                 delete((void *)_Ptr1, (void *)_Ptr);
         }
     }
-    internal unsafe static void ansp(std.age* _Al, Struct_DiagnosisItem* _Ptr, Struct_DiagnosisItem* _Val)
+    internal unsafe static void construct(std.allocator_Struct_DiagnosisItem* _Al, Struct_DiagnosisItem* _Ptr, Struct_DiagnosisItem* _Val)
     {
         Struct_DiagnosisItem* _Ptr1;
         bool constructed = false;
@@ -319,7 +319,7 @@ internal partial class Module1
         try
         {
             if (_Ptr != null)
-                vzx(_Ptr, _Val);
+                Struct_DiagnosisItem_ctor(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -328,7 +328,7 @@ internal partial class Module1
                 delete((void *)_Ptr1, (void *)_Ptr);
         }
     }
-    internal unsafe static void ansq(std.agi* _Al, Struct_Diagnosis_Table* _Ptr, Struct_Diagnosis_Table* _Val)
+    internal unsafe static void construct(std.allocator_Struct_Diagnosis_Table* _Al, Struct_Diagnosis_Table* _Ptr, Struct_Diagnosis_Table* _Val)
     {
         Struct_Diagnosis_Table* _Ptr1;
         bool constructed = false;
@@ -337,7 +337,7 @@ internal partial class Module1
         try
         {
             if (_Ptr != null)
-                vzz(_Ptr, _Val);
+                Struct_Diagnosis_Table_ctor(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -346,7 +346,7 @@ internal partial class Module1
                 delete((void *)_Ptr1, (void *)_Ptr);
         }
     }
-    internal unsafe static void anss(std.agm* _Al, Struct_Monitor* _Ptr, Struct_Monitor* _Val)
+    internal unsafe static void construct(std.allocator_Struct_Monitor* _Al, Struct_Monitor* _Ptr, Struct_Monitor* _Val)
     {
         Struct_Monitor* _Ptr1;
         bool constructed = false;
@@ -355,7 +355,7 @@ internal partial class Module1
         try
         {
             if (_Ptr != null)
-                xul(_Ptr, _Val);
+                Struct_Monitor_ctor(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -364,7 +364,7 @@ internal partial class Module1
                 delete((void *)_Ptr1, (void *)_Ptr);
         }
     }
-    internal unsafe static void anst(std.ago* _Al, Struct_History* _Ptr, Struct_History* _Val)
+    internal unsafe static void construct(std.allocator_Struct_History* _Al, Struct_History* _Ptr, Struct_History* _Val)
     {
         Struct_History* _Ptr1;
         bool constructed = false;
@@ -373,7 +373,7 @@ internal partial class Module1
         try
         {
             if (_Ptr != null)
-                xub(_Ptr, _Val);
+                Struct_History_ctor(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -382,7 +382,7 @@ internal partial class Module1
                 delete((void *)_Ptr1, (void *)_Ptr);
         }
     }
-    internal unsafe static void answ(std.agu* _Al, Struct_MDI2* _Ptr, Struct_MDI2* _Val)
+    internal unsafe static void construct(std.allocator_Struct_MDI2* _Al, Struct_MDI2* _Ptr, Struct_MDI2* _Val)
     {
         Struct_MDI2* _Ptr1;
         bool constructed = false;
@@ -391,7 +391,7 @@ internal partial class Module1
         try
         {
             if (_Ptr != null)
-                xtf(_Ptr, _Val);
+                Struct_MDI2_ctor(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -400,7 +400,7 @@ internal partial class Module1
                 delete((void *)_Ptr1, (void *)_Ptr);
         }
     }
-    internal unsafe static void ansx(std.agw* _Al, Struct_DDI2* _Ptr, Struct_DDI2* _Val)
+    internal unsafe static void construct(std.allocator_Struct_DDI2* _Al, Struct_DDI2* _Ptr, Struct_DDI2* _Val)
     {
         Struct_DDI2* _Ptr1;
         bool constructed = false;
@@ -409,7 +409,7 @@ internal partial class Module1
         try
         {
             if (_Ptr != null)
-                xth(_Ptr, _Val);
+                Struct_DDI2_ctor(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -418,139 +418,139 @@ internal partial class Module1
                 delete((void *)_Ptr1, (void *)_Ptr);
         }
     }
-    internal unsafe static Struct_Parameter* zia(Struct_Parameter* _Arg)
+    internal unsafe static Struct_Parameter* forward(Struct_Parameter* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_DynamicItem_SubItem* zib(Struct_DynamicItem_SubItem* _Arg)
+    internal unsafe static Struct_DynamicItem_SubItem* forward(Struct_DynamicItem_SubItem* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_DynamicItem* zic(Struct_DynamicItem* _Arg)
+    internal unsafe static Struct_DynamicItem* forward(Struct_DynamicItem* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_HWInforItem_SubItem* zid(Struct_HWInforItem_SubItem* _Arg)
+    internal unsafe static Struct_HWInforItem_SubItem* forward(Struct_HWInforItem_SubItem* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_HWInforItem* zie(Struct_HWInforItem* _Arg)
+    internal unsafe static Struct_HWInforItem* forward(Struct_HWInforItem* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_MonitorItem* zif(Struct_MonitorItem* _Arg)
+    internal unsafe static Struct_MonitorItem* forward(Struct_MonitorItem* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_HistoryItem* zig(Struct_HistoryItem* _Arg)
+    internal unsafe static Struct_HistoryItem* forward(Struct_HistoryItem* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_DiagnosisItem* zih(Struct_DiagnosisItem* _Arg)
+    internal unsafe static Struct_DiagnosisItem* forward(Struct_DiagnosisItem* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_Diagnosis_Table* zii(Struct_Diagnosis_Table* _Arg)
+    internal unsafe static Struct_Diagnosis_Table* forward(Struct_Diagnosis_Table* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_DiagRead* zij(Struct_DiagRead* _Arg)
+    internal unsafe static Struct_DiagRead* forward(Struct_DiagRead* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_Monitor* zik(Struct_Monitor* _Arg)
+    internal unsafe static Struct_Monitor* forward(Struct_Monitor* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_History* zil(Struct_History* _Arg)
+    internal unsafe static Struct_History* forward(Struct_History* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_Drive_Language* zim(Struct_Drive_Language* _Arg)
+    internal unsafe static Struct_Drive_Language* forward(Struct_Drive_Language* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_Drive_Version* zin(Struct_Drive_Version* _Arg)
+    internal unsafe static Struct_Drive_Version* forward(Struct_Drive_Version* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_MDI2* zio(Struct_MDI2* _Arg)
+    internal unsafe static Struct_MDI2* forward(Struct_MDI2* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_DDI2* zip(Struct_DDI2* _Arg)
+    internal unsafe static Struct_DDI2* forward(Struct_DDI2* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_MDI* ziq(Struct_MDI* _Arg)
+    internal unsafe static Struct_MDI* forward(Struct_MDI* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static Struct_Drive_ModelFW* zir(Struct_Drive_ModelFW* _Arg)
+    internal unsafe static Struct_Drive_ModelFW* forward(Struct_Drive_ModelFW* _Arg)
     {
         return _Arg;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag zis(std.aew* __formal, Struct_Parameter** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_Parameter* __formal, Struct_Parameter** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag ziu(std.aex* __formal, Struct_DynamicItem_SubItem** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_DynamicItem_SubItem* __formal, Struct_DynamicItem_SubItem** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag ziw(std.afg* __formal, Struct_DynamicItem** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_DynamicItem* __formal, Struct_DynamicItem** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag ziy(std.aey* __formal, Struct_HWInforItem_SubItem** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_HWInforItem_SubItem* __formal, Struct_HWInforItem_SubItem** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag zja(std.afh* __formal, Struct_HWInforItem** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_HWInforItem* __formal, Struct_HWInforItem** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag zjc(std.aez* __formal, Struct_MonitorItem** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_MonitorItem* __formal, Struct_MonitorItem** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag zjf(std.afa* __formal, Struct_HistoryItem** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_HistoryItem* __formal, Struct_HistoryItem** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag zji(std.afi* __formal, Struct_DiagnosisItem** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_DiagnosisItem* __formal, Struct_DiagnosisItem** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag zjk(std.afb* __formal, int** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_int* __formal, int** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag zjm(std.afj* __formal, Struct_Diagnosis_Table** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_Diagnosis_Table* __formal, Struct_Diagnosis_Table** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag zjo(std.afk* __formal, Struct_DiagRead** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_DiagRead* __formal, Struct_DiagRead** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag zjq(std.afc* __formal, Struct_Monitor** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_Monitor* __formal, Struct_Monitor** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag zjs(std.afd* __formal, Struct_History** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_History* __formal, Struct_History** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag zju(std.afe* __formal, Struct_Drive_Language** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_Drive_Language* __formal, Struct_Drive_Language** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static _Nonscalar_ptr_iterator_tag zjx(std.aff* __formal, Struct_Drive_Version** __formal0)
+    internal unsafe static _Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_Struct_Drive_Version* __formal, Struct_Drive_Version** __formal0)
     {
         var tag = default(_Nonscalar_ptr_iterator_tag); return tag;
     }
-    internal unsafe static Struct_Parameter* zjz(std.aew* _Myptr)
+    internal unsafe static Struct_Parameter* operator_deref(std._Vector_const_iterator_Struct_Parameter* _Myptr)
     {
         return *((Struct_Parameter**)_Myptr);
     }
@@ -558,97 +558,97 @@ internal partial class Module1
     /// Moves the iterator forward by one element, here 420 bytes. The other step helpers do the
     /// same with their own element sizes.
     /// </summary>
-    internal unsafe static std.aew* zka(std.aew* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_Parameter* operator_preincrement(std._Vector_const_iterator_Struct_Parameter* _Myptr)
     {
         *((int *)_Myptr) += 420;
         return _Myptr;
     }
-    internal unsafe static Struct_DynamicItem_SubItem* zkb(std.aex* _Myptr)
+    internal unsafe static Struct_DynamicItem_SubItem* operator_deref(std._Vector_const_iterator_Struct_DynamicItem_SubItem* _Myptr)
     {
         return *((Struct_DynamicItem_SubItem**)_Myptr);
     }
-    internal unsafe static std.aex* zkc(std.aex* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_DynamicItem_SubItem* operator_preincrement(std._Vector_const_iterator_Struct_DynamicItem_SubItem* _Myptr)
     {
         *((int *)_Myptr) += 84;
         return _Myptr;
     }
-    internal unsafe static Struct_HWInforItem_SubItem* zkd(std.aey* _Myptr)
+    internal unsafe static Struct_HWInforItem_SubItem* operator_deref(std._Vector_const_iterator_Struct_HWInforItem_SubItem* _Myptr)
     {
         return *((Struct_HWInforItem_SubItem**)_Myptr);
     }
-    internal unsafe static std.aey* zke(std.aey* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_HWInforItem_SubItem* operator_preincrement(std._Vector_const_iterator_Struct_HWInforItem_SubItem* _Myptr)
     {
         *((int *)_Myptr) += 84;
         return _Myptr;
     }
-    internal unsafe static Struct_MonitorItem* zkf(std.aez* _Myptr)
+    internal unsafe static Struct_MonitorItem* operator_deref(std._Vector_const_iterator_Struct_MonitorItem* _Myptr)
     {
         return *((Struct_MonitorItem**)_Myptr);
     }
-    internal unsafe static std.aez* zkg(std.aez* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_MonitorItem* operator_preincrement(std._Vector_const_iterator_Struct_MonitorItem* _Myptr)
     {
         *((int *)_Myptr) += 168;
         return _Myptr;
     }
-    internal unsafe static Struct_HistoryItem* zkh(std.afa* _Myptr)
+    internal unsafe static Struct_HistoryItem* operator_deref(std._Vector_const_iterator_Struct_HistoryItem* _Myptr)
     {
         return *((Struct_HistoryItem**)_Myptr);
     }
-    internal unsafe static std.afa* zki(std.afa* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_HistoryItem* operator_preincrement(std._Vector_const_iterator_Struct_HistoryItem* _Myptr)
     {
         *((int *)_Myptr) += 112;
         return _Myptr;
     }
-    internal unsafe static int* zkj(std.afb* _Myptr)
+    internal unsafe static int* operator_deref(std._Vector_const_iterator_int* _Myptr)
     {
         return *((int**)_Myptr);
     }
-    internal unsafe static std.afb* zkk(std.afb* _Myptr)
+    internal unsafe static std._Vector_const_iterator_int* operator_preincrement(std._Vector_const_iterator_int* _Myptr)
     {
         *((int *)_Myptr) += 4;
         return _Myptr;
     }
-    internal unsafe static Struct_Monitor* zkl(std.afc* _Myptr)
+    internal unsafe static Struct_Monitor* operator_deref(std._Vector_const_iterator_Struct_Monitor* _Myptr)
     {
         return *((Struct_Monitor**)_Myptr);
     }
-    internal unsafe static std.afc* zkm(std.afc* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_Monitor* operator_preincrement(std._Vector_const_iterator_Struct_Monitor* _Myptr)
     {
         *((int *)_Myptr) += 72;
         return _Myptr;
     }
-    internal unsafe static Struct_History* zkn(std.afd* _Myptr)
+    internal unsafe static Struct_History* operator_deref(std._Vector_const_iterator_Struct_History* _Myptr)
     {
         return *((Struct_History**)_Myptr);
     }
-    internal unsafe static std.afd* zko(std.afd* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_History* operator_preincrement(std._Vector_const_iterator_Struct_History* _Myptr)
     {
         *((int *)_Myptr) += 72;
         return _Myptr;
     }
-    internal unsafe static Struct_Drive_Language* zkp(std.afe* _Myptr)
+    internal unsafe static Struct_Drive_Language* operator_deref(std._Vector_const_iterator_Struct_Drive_Language* _Myptr)
     {
         return *((Struct_Drive_Language**)_Myptr);
     }
-    internal unsafe static std.afe* zkq(std.afe* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_Drive_Language* operator_preincrement(std._Vector_const_iterator_Struct_Drive_Language* _Myptr)
     {
         *((int *)_Myptr) += 36;
         return _Myptr;
     }
-    internal unsafe static Struct_Drive_Version* zkr(std.aff* _Myptr)
+    internal unsafe static Struct_Drive_Version* operator_deref(std._Vector_const_iterator_Struct_Drive_Version* _Myptr)
     {
         return *((Struct_Drive_Version**)_Myptr);
     }
-    internal unsafe static std.aff* zks(std.aff* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_Drive_Version* operator_preincrement(std._Vector_const_iterator_Struct_Drive_Version* _Myptr)
     {
         *((int *)_Myptr) += 44;
         return _Myptr;
     }
-    internal unsafe static Struct_DynamicItem* zkt(std.afg* _Myptr)
+    internal unsafe static Struct_DynamicItem* operator_deref(std._Vector_const_iterator_Struct_DynamicItem* _Myptr)
     {
         return *((Struct_DynamicItem**)_Myptr);
     }
-    internal unsafe static std.afg* zku(std.afg* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_DynamicItem* operator_preincrement(std._Vector_const_iterator_Struct_DynamicItem* _Myptr)
     {
         *((int *)_Myptr) += 72;
         return _Myptr;
@@ -657,118 +657,118 @@ internal partial class Module1
     /// Iterators compare only by their pointer value, so both must point into the same range.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool zkv(std.afg* _Myptr, std.afg* _Right)
+    internal unsafe static bool operator_notequal(std._Vector_const_iterator_Struct_DynamicItem* _Myptr, std._Vector_const_iterator_Struct_DynamicItem* _Right)
     {
         return *((int *)_Myptr) != *((int *)_Right);
     }
-    internal unsafe static Struct_HWInforItem* zkw(std.afh* _Myptr)
+    internal unsafe static Struct_HWInforItem* operator_deref(std._Vector_const_iterator_Struct_HWInforItem* _Myptr)
     {
         return *((Struct_HWInforItem**)_Myptr);
     }
-    internal unsafe static std.afh* zkx(std.afh* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_HWInforItem* operator_preincrement(std._Vector_const_iterator_Struct_HWInforItem* _Myptr)
     {
         *((int *)_Myptr) += 72;
         return _Myptr;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool zky(std.afh* _Myptr, std.afh* _Right)
+    internal unsafe static bool operator_notequal(std._Vector_const_iterator_Struct_HWInforItem* _Myptr, std._Vector_const_iterator_Struct_HWInforItem* _Right)
     {
         return *((int *)_Myptr) != *((int *)_Right);
     }
-    internal unsafe static Struct_DiagnosisItem* zkz(std.afi* _Myptr)
+    internal unsafe static Struct_DiagnosisItem* operator_deref(std._Vector_const_iterator_Struct_DiagnosisItem* _Myptr)
     {
         return *((Struct_DiagnosisItem**)_Myptr);
     }
-    internal unsafe static std.afi* zla(std.afi* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_DiagnosisItem* operator_preincrement(std._Vector_const_iterator_Struct_DiagnosisItem* _Myptr)
     {
         *((int *)_Myptr) += 300;
         return _Myptr;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool zlb(std.afi* _Myptr, std.afi* _Right)
+    internal unsafe static bool operator_notequal(std._Vector_const_iterator_Struct_DiagnosisItem* _Myptr, std._Vector_const_iterator_Struct_DiagnosisItem* _Right)
     {
         return *((int *)_Myptr) != *((int *)_Right);
     }
-    internal unsafe static Struct_Diagnosis_Table* zlc(std.afj* _Myptr)
+    internal unsafe static Struct_Diagnosis_Table* operator_deref(std._Vector_const_iterator_Struct_Diagnosis_Table* _Myptr)
     {
         return *((Struct_Diagnosis_Table**)_Myptr);
     }
-    internal unsafe static std.afj* zld(std.afj* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_Diagnosis_Table* operator_preincrement(std._Vector_const_iterator_Struct_Diagnosis_Table* _Myptr)
     {
         *((int *)_Myptr) += 76;
         return _Myptr;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool zle(std.afj* _Myptr, std.afj* _Right)
+    internal unsafe static bool operator_notequal(std._Vector_const_iterator_Struct_Diagnosis_Table* _Myptr, std._Vector_const_iterator_Struct_Diagnosis_Table* _Right)
     {
         return *((int *)_Myptr) != *((int *)_Right);
     }
-    internal unsafe static Struct_DiagRead* zlf(std.afk* _Myptr)
+    internal unsafe static Struct_DiagRead* operator_deref(std._Vector_const_iterator_Struct_DiagRead* _Myptr)
     {
         return *((Struct_DiagRead**)_Myptr);
     }
-    internal unsafe static std.afk* zlg(std.afk* _Myptr)
+    internal unsafe static std._Vector_const_iterator_Struct_DiagRead* operator_preincrement(std._Vector_const_iterator_Struct_DiagRead* _Myptr)
     {
         *((int *)_Myptr) += 8;
         return _Myptr;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool zlh(std.afk* _Myptr, std.afk* _Right)
+    internal unsafe static bool operator_notequal(std._Vector_const_iterator_Struct_DiagRead* _Myptr, std._Vector_const_iterator_Struct_DiagRead* _Right)
     {
         return *((int *)_Myptr) != *((int *)_Right);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool zli(std.afg* _Myptr, std.afg* _Right)
+    internal unsafe static bool operator_equal(std._Vector_const_iterator_Struct_DynamicItem* _Myptr, std._Vector_const_iterator_Struct_DynamicItem* _Right)
     {
         return *((int *)_Myptr) == *((int *)_Right);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool zlj(std.afh* _Myptr, std.afh* _Right)
+    internal unsafe static bool operator_equal(std._Vector_const_iterator_Struct_HWInforItem* _Myptr, std._Vector_const_iterator_Struct_HWInforItem* _Right)
     {
         return *((int *)_Myptr) == *((int *)_Right);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool zlk(std.afi* _Myptr, std.afi* _Right)
+    internal unsafe static bool operator_equal(std._Vector_const_iterator_Struct_DiagnosisItem* _Myptr, std._Vector_const_iterator_Struct_DiagnosisItem* _Right)
     {
         return *((int *)_Myptr) == *((int *)_Right);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool zll(std.afj* _Myptr, std.afj* _Right)
+    internal unsafe static bool operator_equal(std._Vector_const_iterator_Struct_Diagnosis_Table* _Myptr, std._Vector_const_iterator_Struct_Diagnosis_Table* _Right)
     {
         return *((int *)_Myptr) == *((int *)_Right);
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static bool zlm(std.afk* _Myptr, std.afk* _Right)
+    internal unsafe static bool operator_equal(std._Vector_const_iterator_Struct_DiagRead* _Myptr, std._Vector_const_iterator_Struct_DiagRead* _Right)
     {
         return *((int *)_Myptr) == *((int *)_Right);
     }
-    internal unsafe static void zln(std.afg* _Myptr, std.afg* _Right)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Struct_DynamicItem* _Myptr, std._Vector_const_iterator_Struct_DynamicItem* _Right)
     {
         // Empty
     }
-    internal unsafe static void zlo(std.afh* _Myptr, std.afh* _Right)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Struct_HWInforItem* _Myptr, std._Vector_const_iterator_Struct_HWInforItem* _Right)
     {
         // Empty
     }
-    internal unsafe static void zlp(std.afi* _Myptr, std.afi* _Right)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Struct_DiagnosisItem* _Myptr, std._Vector_const_iterator_Struct_DiagnosisItem* _Right)
     {
         // Empty
     }
-    internal unsafe static void zlq(std.afj* _Myptr, std.afj* _Right)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Struct_Diagnosis_Table* _Myptr, std._Vector_const_iterator_Struct_Diagnosis_Table* _Right)
     {
         // Empty
     }
-    internal unsafe static void zlr(std.afk* _Myptr, std.afk* _Right)
+    internal unsafe static void _Compat(std._Vector_const_iterator_Struct_DiagRead* _Myptr, std._Vector_const_iterator_Struct_DiagRead* _Right)
     {
         // Empty
     }
-    internal unsafe static void zls(std.agg* _Alval, int* _Pdest)
+    internal unsafe static void _Dest_val(std.allocator_int* _Alval, int* _Pdest)
     {
     }
-    internal unsafe static void zlt(std.agg* _Alval, int* _Ptr)
+    internal unsafe static void destroy(std.allocator_int* _Alval, int* _Ptr)
     {
     }
-    internal unsafe static void zlu(int* _Ptr)
+    internal unsafe static void _Destroy(int* _Ptr)
     {
     }
     /// <summary>

@@ -103,7 +103,7 @@ internal partial class Module1
         delete((void*)(uint)c);
     }
 
-    internal static void ajnb(int _Ptr)
+    internal static void delete_array(int _Ptr)
     {
         delete(_Ptr);
     }
@@ -136,33 +136,33 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void xyf(zf* c, uint _Count) { _Reserve(c, _Count, 84); }
+    internal unsafe static void _Reserve(vector_Struct_DynamicItem_SubItem* c, uint _Count) { _Reserve(c, _Count, 84); }
 
-    internal unsafe static void xym(zg* c, uint _Count) { _Reserve(c, _Count, 72); }
+    internal unsafe static void _Reserve(vector_Struct_DynamicItem* c, uint _Count) { _Reserve(c, _Count, 72); }
 
-    internal unsafe static void xyw(aax* c, uint _Count) { _Reserve(c, _Count, 84); }
+    internal unsafe static void _Reserve(vector_Struct_HWInforItem_SubItem* c, uint _Count) { _Reserve(c, _Count, 84); }
 
-    internal unsafe static void xzd(aay* c, uint _Count) { _Reserve(c, _Count, 72); }
+    internal unsafe static void _Reserve(vector_Struct_HWInforItem* c, uint _Count) { _Reserve(c, _Count, 72); }
 
-    internal unsafe static void yaf(aaz* c, uint _Count) { _Reserve(c, _Count, 300); }
+    internal unsafe static void _Reserve(vector_Struct_DiagnosisItem* c, uint _Count) { _Reserve(c, _Count, 300); }
 
-    internal unsafe static void yap(aba* c, uint _Count) { _Reserve(c, _Count, 4); }
+    internal unsafe static void _Reserve(vector_int* c, uint _Count) { _Reserve(c, _Count, 4); }
 
-    internal unsafe static void yaw(acp* c, uint _Count) { _Reserve(c, _Count, 76); }
+    internal unsafe static void _Reserve(vector_Struct_Diagnosis_Table* c, uint _Count) { _Reserve(c, _Count, 76); }
 
-    internal unsafe static void ybn(zj* c, uint _Count) { _Reserve(c, _Count, 72); }
+    internal unsafe static void _Reserve(vector_Struct_Monitor* c, uint _Count) { _Reserve(c, _Count, 72); }
 
-    internal unsafe static void ybx(zk* c, uint _Count) { _Reserve(c, _Count, 72); }
+    internal unsafe static void _Reserve(vector_Struct_History* c, uint _Count) { _Reserve(c, _Count, 72); }
 
-    internal unsafe static void ych(zl* c, uint _Count) { _Reserve(c, _Count, 36); }
+    internal unsafe static void _Reserve(vector_Struct_Drive_Language* c, uint _Count) { _Reserve(c, _Count, 36); }
 
-    internal unsafe static void ycr(zm* c, uint _Count) { _Reserve(c, _Count, 44); }
+    internal unsafe static void _Reserve(vector_Struct_Drive_Version* c, uint _Count) { _Reserve(c, _Count, 44); }
 
-    internal unsafe static void ycy(afo* c, uint _Count) { _Reserve(c, _Count, 244); }
+    internal unsafe static void _Reserve(vector_Struct_MDI2* c, uint _Count) { _Reserve(c, _Count, 244); }
 
-    internal unsafe static void ydf(afp* c, uint _Count) { _Reserve(c, _Count, 516); }
+    internal unsafe static void _Reserve(vector_Struct_DDI2* c, uint _Count) { _Reserve(c, _Count, 516); }
 
-    internal unsafe static void ydt(zn* c, uint _Count) { _Reserve(c, _Count, 44); }
+    internal unsafe static void _Reserve(vector_Struct_Drive_ModelFW* c, uint _Count) { _Reserve(c, _Count, 44); }
 
     #endregion
 
@@ -172,7 +172,7 @@ internal partial class Module1
     /// Appends _Count characters at _Ptr; a longer text moves to a new heap block of exactly the
     /// needed capacity.
     /// </summary>
-    internal unsafe static un* rxn(un* c, Char* _Ptr, uint _Count)
+    internal unsafe static basic_string_wchar_t* append(basic_string_wchar_t* c, Char* _Ptr, uint _Count)
     {
         uint _Size = *((uint*)c + 4);
         uint _Newsize = _Size + _Count;
@@ -201,29 +201,29 @@ internal partial class Module1
     /// <summary>
     /// Replaces the text with the _Count characters at _Ptr, which may lie inside this string.
     /// </summary>
-    internal unsafe static un* pkb(un* c, Char* _Ptr, uint _Count)
+    internal unsafe static basic_string_wchar_t* assign(basic_string_wchar_t* c, Char* _Ptr, uint _Count)
     {
         *((uint*)c + 4) = 0;
-        return rxn(c, _Ptr, _Count);
+        return append(c, _Ptr, _Count);
     }
 
     /// <summary>
     /// Replaces the text with at most _Count characters of _Right from _Roff on.
     /// </summary>
-    internal unsafe static un* pkb(un* c, un* _Right, uint _Roff, uint _Count)
+    internal unsafe static basic_string_wchar_t* assign(basic_string_wchar_t* c, basic_string_wchar_t* _Right, uint _Roff, uint _Count)
     {
         uint _Num = *((uint*)_Right + 4) - _Roff;
         if (_Count < _Num)
             _Num = _Count;
         Char* _Base = 8 <= *((uint*)_Right + 5) ? (Char*)(*(uint*)_Right) : (Char*)_Right;
-        return pkb(c, _Base + _Roff, _Num);
+        return assign(c, _Base + _Roff, _Num);
     }
 
     /// <summary>
     /// The narrow string (inline up to 15 bytes, heap from capacity 16): replaces the text with
     /// the _Count bytes at _Ptr.
     /// </summary>
-    internal unsafe static ud* pip(ud* c, sbyte* _Ptr, uint _Count)
+    internal unsafe static basic_string_char* assign(basic_string_char* c, sbyte* _Ptr, uint _Count)
     {
         sbyte* _Base = 16 <= *((uint*)c + 5) ? (sbyte*)(*(uint*)c) : (sbyte*)c;
         if (*((uint*)c + 5) < _Count)
@@ -246,20 +246,20 @@ internal partial class Module1
         return c;
     }
 
-    internal unsafe static ud* pip(ud* c, ud* _Right, uint _Roff, uint _Count)
+    internal unsafe static basic_string_char* assign(basic_string_char* c, basic_string_char* _Right, uint _Roff, uint _Count)
     {
         uint _Num = *((uint*)_Right + 4) - _Roff;
         if (_Count < _Num)
             _Num = _Count;
         sbyte* _Base = 16 <= *((uint*)_Right + 5) ? (sbyte*)(*(uint*)_Right) : (sbyte*)_Right;
-        return pip(c, _Base + _Roff, _Num);
+        return assign(c, _Base + _Roff, _Num);
     }
 
     /// <summary>
     /// Compares _Count characters: negative, zero or positive as the first differing character of
     /// _First1 is below, equal to or above that of _First2.
     /// </summary>
-    internal unsafe static int rso(Char* _First1, Char* _First2, uint _Count)
+    internal unsafe static int compare(Char* _First1, Char* _First2, uint _Count)
     {
         for (; 0 < _Count; --_Count, ++_First1, ++_First2)
         {
@@ -274,16 +274,16 @@ internal partial class Module1
     /// Compares at most _N0 characters of the string from _Off on with the _Count characters at
     /// _Ptr; when one is a prefix of the other, the shorter is the smaller.
     /// </summary>
-    internal unsafe static int rzg(un* c, uint _Off, uint _N0, Char* _Ptr, uint _Count)
+    internal unsafe static int compare(basic_string_wchar_t* c, uint _Off, uint _N0, Char* _Ptr, uint _Count)
     {
         if (*((uint*)c + 4) - _Off < _N0)
             _N0 = *((uint*)c + 4) - _Off;
         Char* _Base = 8 <= *((uint*)c + 5) ? (Char*)(*(uint*)c) : (Char*)c;
-        int _Ans = rso(_Base + _Off, _Ptr, _N0 < _Count ? _N0 : _Count);
+        int _Ans = compare(_Base + _Off, _Ptr, _N0 < _Count ? _N0 : _Count);
         return _Ans != 0 ? _Ans : _N0 < _Count ? -1 : _N0 == _Count ? 0 : 1;
     }
 
-    internal unsafe static int xus(ud* c, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
+    internal unsafe static int compare(basic_string_char* c, uint _Off, uint _N0, sbyte* _Ptr, uint _Count)
     {
         if (*((uint*)c + 4) - _Off < _N0)
             _N0 = *((uint*)c + 4) - _Off;
@@ -300,23 +300,23 @@ internal partial class Module1
     /// <summary>
     /// Copy-constructs the strings of [_First, _Last) into the raw storage at _Dest.
     /// </summary>
-    internal unsafe static un* toz(re _First, re _Last, un* _Dest, vp* _Al, _Nonscalar_ptr_iterator_tag __formal)
+    internal unsafe static basic_string_wchar_t* _Uninit_copy(_Vector_const_iterator_basic_string_wchar_t _First, _Vector_const_iterator_basic_string_wchar_t _Last, basic_string_wchar_t* _Dest, allocator_basic_string_wchar_t* _Al, _Nonscalar_ptr_iterator_tag __formal)
     {
-        for (; tnu(&_First, &_Last); tpd(&_First))
+        for (; operator_notequal(&_First, &_Last); operator_preincrement(&_First))
         {
-            tox(_Dest, tpc(&_First));
-            _Dest = (un*)((uint)_Dest + 28);
+            _Construct(_Dest, operator_deref(&_First));
+            _Dest = (basic_string_wchar_t*)((uint)_Dest + 28);
         }
 
         return _Dest;
     }
 
-    internal unsafe static un* zbf(un* _First, un* _Last, un* _Dest, vp* _Al, _Nonscalar_ptr_iterator_tag __formal)
+    internal unsafe static basic_string_wchar_t* _Uninit_copy(basic_string_wchar_t* _First, basic_string_wchar_t* _Last, basic_string_wchar_t* _Dest, allocator_basic_string_wchar_t* _Al, _Nonscalar_ptr_iterator_tag __formal)
     {
-        for (; _First != _Last; _First = (un*)((uint)_First + 28))
+        for (; _First != _Last; _First = (basic_string_wchar_t*)((uint)_First + 28))
         {
-            tox(_Dest, _First);
-            _Dest = (un*)((uint)_Dest + 28);
+            _Construct(_Dest, _First);
+            _Dest = (basic_string_wchar_t*)((uint)_Dest + 28);
         }
 
         return _Dest;
@@ -330,7 +330,7 @@ internal partial class Module1
     /// ios_base::clear: the state at +12 takes _State (eofbit 1, failbit 2, badbit 4, hardfail 16),
     /// and a state bit also set in the exception mask at +16 throws.
     /// </summary>
-    internal unsafe static void rto(ios_base* c, int _State, bool _Reraise)
+    internal unsafe static void clear(ios_base* c, int _State, bool _Reraise)
     {
         *(int*)((byte*)c + 12) = _State & 23;
         if ((*(int*)((byte*)c + 12) & *(int*)((byte*)c + 16)) != 0)
@@ -341,7 +341,7 @@ internal partial class Module1
     /// ios_base::_Init: no exceptions, skipws | dec, precision 6, width 0, no callbacks, no locale,
     /// state good.
     /// </summary>
-    internal unsafe static void rua(ios_base* c)
+    internal unsafe static void _Init(ios_base* c)
     {
         *(int*)((byte*)c + 4) = 0;
         *(int*)((byte*)c + 16) = 0;
@@ -351,23 +351,23 @@ internal partial class Module1
         *(int*)((byte*)c + 40) = 0;
         *(int*)((byte*)c + 44) = 0;
         *(int*)((byte*)c + 48) = 0;
-        rto(c, 0, false);
+        clear(c, 0, false);
     }
 
     /// <summary>
     /// Marks the stream as a standard stream.
     /// </summary>
-    internal unsafe static void ajqh(ios_base* _Str)
+    internal unsafe static void _Addstd(ios_base* _Str)
     {
         *(int*)((byte*)_Str + 4) = 1;
     }
 
-    internal unsafe static sbyte ryn(us* c, sbyte _Byte)
+    internal unsafe static sbyte widen(basic_ios_char* c, sbyte _Byte)
     {
         return _Byte;
     }
 
-    internal unsafe static Char ryo(uv* c, sbyte _Byte)
+    internal unsafe static Char widen(basic_ios_wchar_t* c, sbyte _Byte)
     {
         return (Char)(byte)_Byte;
     }
@@ -377,7 +377,7 @@ internal partial class Module1
     /// at +32 and +48 hold the addresses of the get pointer and of the count left), which then
     /// moves on; 65535 (WEOF) when the get area is empty.
     /// </summary>
-    internal unsafe static ushort rxe(uint _Strbuf)
+    internal unsafe static ushort sbumpc(uint _Strbuf)
     {
         uint* _Next = (uint*)(*(uint*)(_Strbuf + 32));
         int* _Avail = (int*)(*(uint*)(_Strbuf + 48));
@@ -392,7 +392,7 @@ internal partial class Module1
     /// istreambuf_iterator::_Peek: the character at the buffer's get pointer goes to +6 without
     /// moving on; an empty get area drops the buffer. Either way the flag at +4 is set.
     /// </summary>
-    internal unsafe static Char ynr(aev* c)
+    internal unsafe static Char _Peek(istreambuf_iterator_wchar_t* c)
     {
         uint _Strbuf = *(uint*)c;
         uint* _Next = _Strbuf == 0 ? null : (uint*)(*(uint*)(_Strbuf + 32));
@@ -409,7 +409,7 @@ internal partial class Module1
     /// (the stream's ios part lies at the offset its vbtable gives), then copies the next word to
     /// _Str. No word sets failbit, an emptied get area eofbit.
     /// </summary>
-    internal unsafe static uk* ansc(uk* _Istr, sbyte* _Str)
+    internal unsafe static basic_istream_char* operator_shr(basic_istream_char* _Istr, sbyte* _Str)
     {
         ios_base* _Ios = (ios_base*)((byte*)_Istr + *(int*)(*(uint*)_Istr + 4));
         uint _Strbuf = *(uint*)((byte*)_Ios + 56);
@@ -431,14 +431,14 @@ internal partial class Module1
 
         int _State = (_Left == 0 ? 1 : 0) | (_Ptr == _Word ? 2 : 0);
         if (_State != 0)
-            rto(_Ios, *(int*)((byte*)_Ios + 12) | _State, false);
+            clear(_Ios, *(int*)((byte*)_Ios + 12) | _State, false);
         return _Istr;
     }
 
     /// <summary>
-    /// operator>>(wistream&amp;, wstring&amp;), as ansc with wide characters into _Str.
+    /// operator>>(wistream&amp;, wstring&amp;), as operator_shr with wide characters into _Str.
     /// </summary>
-    internal unsafe static ul* ansd(ul* _Istr, un* _Str)
+    internal unsafe static basic_istream_wchar_t* operator_shr(basic_istream_wchar_t* _Istr, basic_string_wchar_t* _Str)
     {
         ios_base* _Ios = (ios_base*)((byte*)_Istr + *(int*)(*(uint*)_Istr + 4));
         uint _Strbuf = *(uint*)((byte*)_Ios + 56);
@@ -451,7 +451,7 @@ internal partial class Module1
         Char* _Word = _Ptr;
         for (; 0 < _Left && !char.IsWhiteSpace(*_Ptr); --_Left)
             ++_Ptr;
-        pkb(_Str, _Word, (uint)(_Ptr - _Word));
+        assign(_Str, _Word, (uint)(_Ptr - _Word));
         if (*_Next != 0)
         {
             *_Next = (uint)_Ptr;
@@ -460,7 +460,7 @@ internal partial class Module1
 
         int _State = (_Left == 0 ? 1 : 0) | (_Ptr == _Word ? 2 : 0);
         if (_State != 0)
-            rto(_Ios, *(int*)((byte*)_Ios + 12) | _State, false);
+            clear(_Ios, *(int*)((byte*)_Ios + 12) | _State, false);
         return _Istr;
     }
 
@@ -470,88 +470,88 @@ internal partial class Module1
 
     /// <summary>
     /// Copy constructors: each builds a copy of _Val in the raw storage at _Ptr, a string through
-    /// tox, a vector as an empty one given the source's elements.
+    /// _Construct, a vector as an empty one given the source's elements.
     /// </summary>
-    internal unsafe static Struct_DynamicItem_SubItem* xtv(Struct_DynamicItem_SubItem* _Ptr, Struct_DynamicItem_SubItem* _Val)
+    internal unsafe static Struct_DynamicItem_SubItem* Struct_DynamicItem_SubItem_ctor(Struct_DynamicItem_SubItem* _Ptr, Struct_DynamicItem_SubItem* _Val)
     {
-        tox((un*)_Ptr, (un*)_Val);
-        tox((un*)((byte*)_Ptr + 28), (un*)((byte*)_Val + 28));
-        tox((un*)((byte*)_Ptr + 56), (un*)((byte*)_Val + 56));
+        _Construct((basic_string_wchar_t*)_Ptr, (basic_string_wchar_t*)_Val);
+        _Construct((basic_string_wchar_t*)((byte*)_Ptr + 28), (basic_string_wchar_t*)((byte*)_Val + 28));
+        _Construct((basic_string_wchar_t*)((byte*)_Ptr + 56), (basic_string_wchar_t*)((byte*)_Val + 56));
         return _Ptr;
     }
 
-    internal unsafe static Struct_HWInforItem_SubItem* xtz(Struct_HWInforItem_SubItem* _Ptr, Struct_HWInforItem_SubItem* _Val)
+    internal unsafe static Struct_HWInforItem_SubItem* Struct_HWInforItem_SubItem_ctor(Struct_HWInforItem_SubItem* _Ptr, Struct_HWInforItem_SubItem* _Val)
     {
-        tox((un*)_Ptr, (un*)_Val);
-        tox((un*)((byte*)_Ptr + 28), (un*)((byte*)_Val + 28));
-        tox((un*)((byte*)_Ptr + 56), (un*)((byte*)_Val + 56));
+        _Construct((basic_string_wchar_t*)_Ptr, (basic_string_wchar_t*)_Val);
+        _Construct((basic_string_wchar_t*)((byte*)_Ptr + 28), (basic_string_wchar_t*)((byte*)_Val + 28));
+        _Construct((basic_string_wchar_t*)((byte*)_Ptr + 56), (basic_string_wchar_t*)((byte*)_Val + 56));
         return _Ptr;
     }
 
     /// <summary>
     /// Two 28-byte strings, then the vector of 84-byte sub-items at 56.
     /// </summary>
-    internal unsafe static Struct_DynamicItem* xtt(Struct_DynamicItem* _Ptr, Struct_DynamicItem* _Val)
+    internal unsafe static Struct_DynamicItem* Struct_DynamicItem_ctor(Struct_DynamicItem* _Ptr, Struct_DynamicItem* _Val)
     {
-        tox((un*)_Ptr, (un*)_Val);
-        tox((un*)((byte*)_Ptr + 28), (un*)((byte*)_Val + 28));
-        zf* _Vec = xuz((zf*)((byte*)_Ptr + 56));
+        _Construct((basic_string_wchar_t*)_Ptr, (basic_string_wchar_t*)_Val);
+        _Construct((basic_string_wchar_t*)((byte*)_Ptr + 28), (basic_string_wchar_t*)((byte*)_Val + 28));
+        vector_Struct_DynamicItem_SubItem* _Vec = vector_ctor((vector_Struct_DynamicItem_SubItem*)((byte*)_Ptr + 56));
         uint* _From = (uint*)((byte*)_Val + 56);
         _Reserve(_Vec, (_From[1] - _From[0]) / 84, 84);
-        *((uint*)_Vec + 1) = (uint)zbu((Struct_DynamicItem_SubItem*)_From[0], (Struct_DynamicItem_SubItem*)_From[1], (Struct_DynamicItem_SubItem*)(*(uint*)_Vec), (afs*)((byte*)_Vec + 12), 0, default(_Nonscalar_ptr_iterator_tag));
+        *((uint*)_Vec + 1) = (uint)_Uninit_move((Struct_DynamicItem_SubItem*)_From[0], (Struct_DynamicItem_SubItem*)_From[1], (Struct_DynamicItem_SubItem*)(*(uint*)_Vec), (allocator_Struct_DynamicItem_SubItem*)((byte*)_Vec + 12), 0, default(_Nonscalar_ptr_iterator_tag));
         return _Ptr;
     }
 
-    internal unsafe static Struct_HWInforItem* xtx(Struct_HWInforItem* _Ptr, Struct_HWInforItem* _Val)
+    internal unsafe static Struct_HWInforItem* Struct_HWInforItem_ctor(Struct_HWInforItem* _Ptr, Struct_HWInforItem* _Val)
     {
-        tox((un*)_Ptr, (un*)_Val);
-        tox((un*)((byte*)_Ptr + 28), (un*)((byte*)_Val + 28));
-        aax* _Vec = xvg((aax*)((byte*)_Ptr + 56));
+        _Construct((basic_string_wchar_t*)_Ptr, (basic_string_wchar_t*)_Val);
+        _Construct((basic_string_wchar_t*)((byte*)_Ptr + 28), (basic_string_wchar_t*)((byte*)_Val + 28));
+        vector_Struct_HWInforItem_SubItem* _Vec = vector_ctor((vector_Struct_HWInforItem_SubItem*)((byte*)_Ptr + 56));
         uint* _From = (uint*)((byte*)_Val + 56);
         _Reserve(_Vec, (_From[1] - _From[0]) / 84, 84);
-        *((uint*)_Vec + 1) = (uint)zca((Struct_HWInforItem_SubItem*)_From[0], (Struct_HWInforItem_SubItem*)_From[1], (Struct_HWInforItem_SubItem*)(*(uint*)_Vec), (afw*)((byte*)_Vec + 12), 0, default(_Nonscalar_ptr_iterator_tag));
+        *((uint*)_Vec + 1) = (uint)_Uninit_move((Struct_HWInforItem_SubItem*)_From[0], (Struct_HWInforItem_SubItem*)_From[1], (Struct_HWInforItem_SubItem*)(*(uint*)_Vec), (allocator_Struct_HWInforItem_SubItem*)((byte*)_Vec + 12), 0, default(_Nonscalar_ptr_iterator_tag));
         return _Ptr;
     }
 
     /// <summary>
-    /// The layout of xup: eight strings, the string vector at 224, the int at 240, two strings.
+    /// The layout of the Struct_DiagnosisItem operator_assign: eight strings, the string vector at 224, the int at 240, two strings.
     /// </summary>
-    internal unsafe static Struct_DiagnosisItem* vzx(Struct_DiagnosisItem* _Ptr, Struct_DiagnosisItem* _Val)
+    internal unsafe static Struct_DiagnosisItem* Struct_DiagnosisItem_ctor(Struct_DiagnosisItem* _Ptr, Struct_DiagnosisItem* _Val)
     {
         for (int _Off = 0; _Off < 224; _Off += 28)
-            tox((un*)((byte*)_Ptr + _Off), (un*)((byte*)_Val + _Off));
-        xuu((vc*)tnl((abc*)((byte*)_Ptr + 224), null), (vc*)((byte*)_Val + 224));
+            _Construct((basic_string_wchar_t*)((byte*)_Ptr + _Off), (basic_string_wchar_t*)((byte*)_Val + _Off));
+        operator_assign((vector_basic_string_wchar_t*)_Vector_val_ctor((_Vector_val_basic_string_wchar_t*)((byte*)_Ptr + 224), null), (vector_basic_string_wchar_t*)((byte*)_Val + 224));
         *(int*)((byte*)_Ptr + 240) = *(int*)((byte*)_Val + 240);
-        tox((un*)((byte*)_Ptr + 244), (un*)((byte*)_Val + 244));
-        tox((un*)((byte*)_Ptr + 272), (un*)((byte*)_Val + 272));
+        _Construct((basic_string_wchar_t*)((byte*)_Ptr + 244), (basic_string_wchar_t*)((byte*)_Val + 244));
+        _Construct((basic_string_wchar_t*)((byte*)_Ptr + 272), (basic_string_wchar_t*)((byte*)_Val + 272));
         return _Ptr;
     }
 
     /// <summary>
-    /// The layout of xuq: a string, string vectors at 28 and 44, the sub-table vector at 60.
+    /// The layout of the Struct_Diagnosis_Table operator_assign: a string, string vectors at 28 and 44, the sub-table vector at 60.
     /// </summary>
-    internal unsafe static Struct_Diagnosis_Table* vzz(Struct_Diagnosis_Table* _Ptr, Struct_Diagnosis_Table* _Val)
+    internal unsafe static Struct_Diagnosis_Table* Struct_Diagnosis_Table_ctor(Struct_Diagnosis_Table* _Ptr, Struct_Diagnosis_Table* _Val)
     {
-        tox((un*)_Ptr, (un*)_Val);
-        xuu((vc*)tnl((abc*)((byte*)_Ptr + 28), null), (vc*)((byte*)_Val + 28));
-        xuu((vc*)tnl((abc*)((byte*)_Ptr + 44), null), (vc*)((byte*)_Val + 44));
-        xvv((aco*)tnl((abc*)((byte*)_Ptr + 60), null), (aco*)((byte*)_Val + 60));
+        _Construct((basic_string_wchar_t*)_Ptr, (basic_string_wchar_t*)_Val);
+        operator_assign((vector_basic_string_wchar_t*)_Vector_val_ctor((_Vector_val_basic_string_wchar_t*)((byte*)_Ptr + 28), null), (vector_basic_string_wchar_t*)((byte*)_Val + 28));
+        operator_assign((vector_basic_string_wchar_t*)_Vector_val_ctor((_Vector_val_basic_string_wchar_t*)((byte*)_Ptr + 44), null), (vector_basic_string_wchar_t*)((byte*)_Val + 44));
+        operator_assign((vector_Struct_Diagnosis_SubTable*)_Vector_val_ctor((_Vector_val_basic_string_wchar_t*)((byte*)_Ptr + 60), null), (vector_Struct_Diagnosis_SubTable*)((byte*)_Val + 60));
         return _Ptr;
     }
 
-    internal unsafe static Struct_Monitor* xul(Struct_Monitor* _Ptr, Struct_Monitor* _Val)
+    internal unsafe static Struct_Monitor* Struct_Monitor_ctor(Struct_Monitor* _Ptr, Struct_Monitor* _Val)
     {
-        tox((un*)_Ptr, (un*)_Val);
-        tox((un*)((byte*)_Ptr + 28), (un*)((byte*)_Val + 28));
-        yzy(xvn((zh*)((byte*)_Ptr + 56)), (zh*)((byte*)_Val + 56));
+        _Construct((basic_string_wchar_t*)_Ptr, (basic_string_wchar_t*)_Val);
+        _Construct((basic_string_wchar_t*)((byte*)_Ptr + 28), (basic_string_wchar_t*)((byte*)_Val + 28));
+        operator_assign(vector_ctor((vector_Struct_MonitorItem*)((byte*)_Ptr + 56)), (vector_Struct_MonitorItem*)((byte*)_Val + 56));
         return _Ptr;
     }
 
-    internal unsafe static Struct_History* xub(Struct_History* _Ptr, Struct_History* _Val)
+    internal unsafe static Struct_History* Struct_History_ctor(Struct_History* _Ptr, Struct_History* _Val)
     {
-        tox((un*)_Ptr, (un*)_Val);
-        tox((un*)((byte*)_Ptr + 28), (un*)((byte*)_Val + 28));
-        yzz(xvr((zi*)((byte*)_Ptr + 56)), (zi*)((byte*)_Val + 56));
+        _Construct((basic_string_wchar_t*)_Ptr, (basic_string_wchar_t*)_Val);
+        _Construct((basic_string_wchar_t*)((byte*)_Ptr + 28), (basic_string_wchar_t*)((byte*)_Val + 28));
+        operator_assign(vector_ctor((vector_Struct_HistoryItem*)((byte*)_Ptr + 56)), (vector_Struct_HistoryItem*)((byte*)_Val + 56));
         return _Ptr;
     }
 
@@ -559,146 +559,146 @@ internal partial class Module1
     /// No code shows the fields of the 244-byte MDI2 and 516-byte DDI2 records, so they are copied
     /// bytewise and release nothing.
     /// </summary>
-    internal unsafe static Struct_MDI2* xtf(Struct_MDI2* _Ptr, Struct_MDI2* _Val)
+    internal unsafe static Struct_MDI2* Struct_MDI2_ctor(Struct_MDI2* _Ptr, Struct_MDI2* _Val)
     {
         memmove(_Ptr, _Val, 244);
         return _Ptr;
     }
 
-    internal unsafe static Struct_DDI2* xth(Struct_DDI2* _Ptr, Struct_DDI2* _Val)
+    internal unsafe static Struct_DDI2* Struct_DDI2_ctor(Struct_DDI2* _Ptr, Struct_DDI2* _Val)
     {
         memmove(_Ptr, _Val, 516);
         return _Ptr;
     }
 
-    internal unsafe static void xtg(Struct_MDI2* _Ptr)
+    internal unsafe static void Struct_MDI2_dtor(Struct_MDI2* _Ptr)
     {
     }
 
-    internal unsafe static void xti(Struct_DDI2* _Ptr)
+    internal unsafe static void Struct_DDI2_dtor(Struct_DDI2* _Ptr)
     {
     }
 
     /// <summary>
     /// A string, then the two ints at 28 and 32.
     /// </summary>
-    internal unsafe static Struct_Drive_Language* yzi(Struct_Drive_Language* _Ptr, Struct_Drive_Language* _Val)
+    internal unsafe static Struct_Drive_Language* Struct_Drive_Language_ctor(Struct_Drive_Language* _Ptr, Struct_Drive_Language* _Val)
     {
-        tox((un*)_Ptr, (un*)_Val);
+        _Construct((basic_string_wchar_t*)_Ptr, (basic_string_wchar_t*)_Val);
         *(int*)((byte*)_Ptr + 28) = *(int*)((byte*)_Val + 28);
         *(int*)((byte*)_Ptr + 32) = *(int*)((byte*)_Val + 32);
         return _Ptr;
     }
 
-    internal unsafe static Struct_Drive_Language* yzi(int _Ptr, Struct_Drive_Language* _Val)
+    internal unsafe static Struct_Drive_Language* Struct_Drive_Language_ctor(int _Ptr, Struct_Drive_Language* _Val)
     {
-        return yzi((Struct_Drive_Language*)(uint)_Ptr, _Val);
+        return Struct_Drive_Language_ctor((Struct_Drive_Language*)(uint)_Ptr, _Val);
     }
 
     /// <summary>
     /// A string, then the vector of languages at 28.
     /// </summary>
-    internal unsafe static Struct_Drive_Version* yzj(Struct_Drive_Version* _Ptr, Struct_Drive_Version* _Val)
+    internal unsafe static Struct_Drive_Version* Struct_Drive_Version_ctor(Struct_Drive_Version* _Ptr, Struct_Drive_Version* _Val)
     {
-        tox((un*)_Ptr, (un*)_Val);
-        zaa(xwt((zl*)((byte*)_Ptr + 28)), (zl*)((byte*)_Val + 28));
+        _Construct((basic_string_wchar_t*)_Ptr, (basic_string_wchar_t*)_Val);
+        operator_assign(vector_ctor((vector_Struct_Drive_Language*)((byte*)_Ptr + 28)), (vector_Struct_Drive_Language*)((byte*)_Val + 28));
         return _Ptr;
     }
 
-    internal unsafe static Struct_Drive_Version* yzj(int _Ptr, Struct_Drive_Version* _Val)
+    internal unsafe static Struct_Drive_Version* Struct_Drive_Version_ctor(int _Ptr, Struct_Drive_Version* _Val)
     {
-        return yzj((Struct_Drive_Version*)(uint)_Ptr, _Val);
+        return Struct_Drive_Version_ctor((Struct_Drive_Version*)(uint)_Ptr, _Val);
     }
 
     /// <summary>
     /// A string, then the vector of drive versions at 28.
     /// </summary>
-    internal unsafe static Struct_Drive_ModelFW* yzn(Struct_Drive_ModelFW* _Ptr, Struct_Drive_ModelFW* _Val)
+    internal unsafe static Struct_Drive_ModelFW* Struct_Drive_ModelFW_ctor(Struct_Drive_ModelFW* _Ptr, Struct_Drive_ModelFW* _Val)
     {
-        tox((un*)_Ptr, (un*)_Val);
-        zm* _Vec = xwx((zm*)((byte*)_Ptr + 28));
+        _Construct((basic_string_wchar_t*)_Ptr, (basic_string_wchar_t*)_Val);
+        vector_Struct_Drive_Version* _Vec = vector_ctor((vector_Struct_Drive_Version*)((byte*)_Ptr + 28));
         uint* _From = (uint*)((byte*)_Val + 28);
         _Reserve(_Vec, (_From[1] - _From[0]) / 44, 44);
-        *((uint*)_Vec + 1) = (uint)zdh((Struct_Drive_Version*)_From[0], (Struct_Drive_Version*)_From[1], (Struct_Drive_Version*)(*(uint*)_Vec), (ags*)((byte*)_Vec + 12), 0, default(_Nonscalar_ptr_iterator_tag));
+        *((uint*)_Vec + 1) = (uint)_Uninit_move((Struct_Drive_Version*)_From[0], (Struct_Drive_Version*)_From[1], (Struct_Drive_Version*)(*(uint*)_Vec), (allocator_Struct_Drive_Version*)((byte*)_Vec + 12), 0, default(_Nonscalar_ptr_iterator_tag));
         return _Ptr;
     }
 
-    internal unsafe static void ywo(agq* _Al, Struct_Drive_Language* _Ptr, Struct_Drive_Language* _Val)
+    internal unsafe static void construct(allocator_Struct_Drive_Language* _Al, Struct_Drive_Language* _Ptr, Struct_Drive_Language* _Val)
     {
-        yzi(_Ptr, _Val);
+        Struct_Drive_Language_ctor(_Ptr, _Val);
     }
 
-    internal unsafe static void ywo(agq* _Al, int _Ptr, int _Val)
+    internal unsafe static void construct(allocator_Struct_Drive_Language* _Al, int _Ptr, int _Val)
     {
-        yzi((Struct_Drive_Language*)(uint)_Ptr, (Struct_Drive_Language*)(uint)_Val);
+        Struct_Drive_Language_ctor((Struct_Drive_Language*)(uint)_Ptr, (Struct_Drive_Language*)(uint)_Val);
     }
 
-    internal unsafe static void ywr(ags* _Al, Struct_Drive_Version* _Ptr, Struct_Drive_Version* _Val)
+    internal unsafe static void construct(allocator_Struct_Drive_Version* _Al, Struct_Drive_Version* _Ptr, Struct_Drive_Version* _Val)
     {
-        yzj(_Ptr, _Val);
+        Struct_Drive_Version_ctor(_Ptr, _Val);
     }
 
-    internal unsafe static void ywr(ags* _Al, int _Ptr, int _Val)
+    internal unsafe static void construct(allocator_Struct_Drive_Version* _Al, int _Ptr, int _Val)
     {
-        yzj((Struct_Drive_Version*)(uint)_Ptr, (Struct_Drive_Version*)(uint)_Val);
+        Struct_Drive_Version_ctor((Struct_Drive_Version*)(uint)_Ptr, (Struct_Drive_Version*)(uint)_Val);
     }
 
-    internal unsafe static void yxd(aha* _Al, Struct_Drive_ModelFW* _Ptr, Struct_Drive_ModelFW* _Val)
+    internal unsafe static void construct(allocator_Struct_Drive_ModelFW* _Al, Struct_Drive_ModelFW* _Ptr, Struct_Drive_ModelFW* _Val)
     {
-        yzn(_Ptr, _Val);
+        Struct_Drive_ModelFW_ctor(_Ptr, _Val);
     }
 
     /// <summary>
     /// Destructors: each releases the strings and vectors of the record at _Ptr, leaving empty
     /// strings and vectors behind.
     /// </summary>
-    internal unsafe static void xtw(Struct_DynamicItem_SubItem* _Ptr)
+    internal unsafe static void Struct_DynamicItem_SubItem_dtor(Struct_DynamicItem_SubItem* _Ptr)
     {
-        tpe((un*)_Ptr);
-        tpe((un*)((byte*)_Ptr + 28));
-        tpe((un*)((byte*)_Ptr + 56));
+        _Destroy((basic_string_wchar_t*)_Ptr);
+        _Destroy((basic_string_wchar_t*)((byte*)_Ptr + 28));
+        _Destroy((basic_string_wchar_t*)((byte*)_Ptr + 56));
     }
 
-    internal unsafe static void xua(Struct_HWInforItem_SubItem* _Ptr)
+    internal unsafe static void Struct_HWInforItem_SubItem_dtor(Struct_HWInforItem_SubItem* _Ptr)
     {
-        tpe((un*)_Ptr);
-        tpe((un*)((byte*)_Ptr + 28));
-        tpe((un*)((byte*)_Ptr + 56));
+        _Destroy((basic_string_wchar_t*)_Ptr);
+        _Destroy((basic_string_wchar_t*)((byte*)_Ptr + 28));
+        _Destroy((basic_string_wchar_t*)((byte*)_Ptr + 56));
     }
 
-    internal unsafe static void xtu(Struct_DynamicItem* _Ptr)
+    internal unsafe static void Struct_DynamicItem_dtor(Struct_DynamicItem* _Ptr)
     {
-        tpe((un*)_Ptr);
-        tpe((un*)((byte*)_Ptr + 28));
-        xyg((zf*)((byte*)_Ptr + 56));
+        _Destroy((basic_string_wchar_t*)_Ptr);
+        _Destroy((basic_string_wchar_t*)((byte*)_Ptr + 28));
+        _Tidy((vector_Struct_DynamicItem_SubItem*)((byte*)_Ptr + 56));
     }
 
-    internal unsafe static void xty(Struct_HWInforItem* _Ptr)
+    internal unsafe static void Struct_HWInforItem_dtor(Struct_HWInforItem* _Ptr)
     {
-        tpe((un*)_Ptr);
-        tpe((un*)((byte*)_Ptr + 28));
-        xyx((aax*)((byte*)_Ptr + 56));
+        _Destroy((basic_string_wchar_t*)_Ptr);
+        _Destroy((basic_string_wchar_t*)((byte*)_Ptr + 28));
+        _Tidy((vector_Struct_HWInforItem_SubItem*)((byte*)_Ptr + 56));
     }
 
-    internal unsafe static void vzy(Struct_DiagnosisItem* _Ptr)
+    internal unsafe static void Struct_DiagnosisItem_dtor(Struct_DiagnosisItem* _Ptr)
     {
         for (int _Off = 0; _Off < 224; _Off += 28)
-            tpe((un*)((byte*)_Ptr + _Off));
-        tnk((vc*)((byte*)_Ptr + 224));
-        tpe((un*)((byte*)_Ptr + 244));
-        tpe((un*)((byte*)_Ptr + 272));
+            _Destroy((basic_string_wchar_t*)((byte*)_Ptr + _Off));
+        _Tidy((vector_basic_string_wchar_t*)((byte*)_Ptr + 224));
+        _Destroy((basic_string_wchar_t*)((byte*)_Ptr + 244));
+        _Destroy((basic_string_wchar_t*)((byte*)_Ptr + 272));
     }
 
-    internal unsafe static void waa(Struct_Diagnosis_Table* _Ptr)
+    internal unsafe static void Struct_Diagnosis_Table_dtor(Struct_Diagnosis_Table* _Ptr)
     {
-        tpe((un*)_Ptr);
-        tnk((vc*)((byte*)_Ptr + 28));
-        tnk((vc*)((byte*)_Ptr + 44));
+        _Destroy((basic_string_wchar_t*)_Ptr);
+        _Tidy((vector_basic_string_wchar_t*)((byte*)_Ptr + 28));
+        _Tidy((vector_basic_string_wchar_t*)((byte*)_Ptr + 44));
         uint first = *(uint*)((byte*)_Ptr + 60);
         if (first != 0u)
         {
             for (uint _Item = first; _Item != *(uint*)((byte*)_Ptr + 64); _Item += 16)
-                tnk((vc*)_Item);
+                _Tidy((vector_basic_string_wchar_t*)_Item);
             delete(first);
         }
 
@@ -707,42 +707,42 @@ internal partial class Module1
         *(int*)((byte*)_Ptr + 68) = 0;
     }
 
-    internal unsafe static void xum(Struct_Monitor* _Ptr)
+    internal unsafe static void Struct_Monitor_dtor(Struct_Monitor* _Ptr)
     {
-        tpe((un*)_Ptr);
-        tpe((un*)((byte*)_Ptr + 28));
-        xzo((zh*)((byte*)_Ptr + 56));
+        _Destroy((basic_string_wchar_t*)_Ptr);
+        _Destroy((basic_string_wchar_t*)((byte*)_Ptr + 28));
+        _Tidy((vector_Struct_MonitorItem*)((byte*)_Ptr + 56));
     }
 
-    internal unsafe static void xuc(Struct_History* _Ptr)
+    internal unsafe static void Struct_History_dtor(Struct_History* _Ptr)
     {
-        tpe((un*)_Ptr);
-        tpe((un*)((byte*)_Ptr + 28));
-        xzy((zi*)((byte*)_Ptr + 56));
+        _Destroy((basic_string_wchar_t*)_Ptr);
+        _Destroy((basic_string_wchar_t*)((byte*)_Ptr + 28));
+        _Tidy((vector_Struct_HistoryItem*)((byte*)_Ptr + 56));
     }
 
-    internal unsafe static void xui(Struct_Drive_Version* _Ptr)
+    internal unsafe static void Struct_Drive_Version_dtor(Struct_Drive_Version* _Ptr)
     {
-        tpe((un*)_Ptr);
-        yci((zl*)((byte*)_Ptr + 28));
+        _Destroy((basic_string_wchar_t*)_Ptr);
+        _Tidy((vector_Struct_Drive_Language*)((byte*)_Ptr + 28));
     }
 
-    internal unsafe static void ysl(Struct_Drive_Language* _First, Struct_Drive_Language* _Last, agq* _Al)
+    internal unsafe static void _Destroy_range(Struct_Drive_Language* _First, Struct_Drive_Language* _Last, allocator_Struct_Drive_Language* _Al)
     {
-        ysl(_First, _Last, _Al, default(_Nonscalar_ptr_iterator_tag));
+        _Destroy_range(_First, _Last, _Al, default(_Nonscalar_ptr_iterator_tag));
     }
 
-    internal unsafe static void ysl(uint _First, int _Last, agq* _Al)
+    internal unsafe static void _Destroy_range(uint _First, int _Last, allocator_Struct_Drive_Language* _Al)
     {
-        ysl((Struct_Drive_Language*)_First, (Struct_Drive_Language*)(uint)_Last, _Al);
+        _Destroy_range((Struct_Drive_Language*)_First, (Struct_Drive_Language*)(uint)_Last, _Al);
     }
 
-    internal unsafe static void ysv(uint _First, int _Last, aha* _Al, _Nonscalar_ptr_iterator_tag __formal)
+    internal unsafe static void _Destroy_range(uint _First, int _Last, allocator_Struct_Drive_ModelFW* _Al, _Nonscalar_ptr_iterator_tag __formal)
     {
         for (; _First != (uint)_Last; _First += 44)
         {
-            tpe((un*)_First);
-            ycs((zm*)(_First + 28));
+            _Destroy((basic_string_wchar_t*)_First);
+            _Tidy((vector_Struct_Drive_Version*)(_First + 28));
         }
     }
 
@@ -754,13 +754,13 @@ internal partial class Module1
     /// Releases a vector whose elements are made of 28-byte strings only (Parameter, MonitorItem,
     /// HistoryItem), so every 28 bytes of the used range is one string.
     /// </summary>
-    internal unsafe static void xxw(ze* c)
+    internal unsafe static void _Tidy(vector_Struct_Parameter* c)
     {
         uint first = *(uint*)c;
         if (first != 0u)
         {
             for (uint _Item = first; _Item != *((uint*)c + 1); _Item += 28)
-                tpe((un*)_Item);
+                _Destroy((basic_string_wchar_t*)_Item);
             delete(first);
         }
 
@@ -769,33 +769,33 @@ internal partial class Module1
         *(int*)((byte*)c + 8) = 0;
     }
 
-    internal unsafe static void xzo(zh* c)
+    internal unsafe static void _Tidy(vector_Struct_MonitorItem* c)
     {
-        xxw((ze*)c);
+        _Tidy((vector_Struct_Parameter*)c);
     }
 
-    internal unsafe static void xzy(zi* c)
+    internal unsafe static void _Tidy(vector_Struct_HistoryItem* c)
     {
-        xxw((ze*)c);
+        _Tidy((vector_Struct_Parameter*)c);
     }
 
     /// <summary>
     /// Vector assignment: the old elements are released, then the vector holds copies of those of
     /// _Right; assigning a vector to itself does nothing.
     /// </summary>
-    internal unsafe static vc* xuu(vc* c, vc* _Right)
+    internal unsafe static vector_basic_string_wchar_t* operator_assign(vector_basic_string_wchar_t* c, vector_basic_string_wchar_t* _Right)
     {
         if (c != _Right)
         {
-            tnk(c);
-            _Reserve(c, tmt(_Right), 28);
-            *((uint*)c + 1) = (uint)zbf((un*)(*(uint*)_Right), (un*)(*((uint*)_Right + 1)), (un*)(*(uint*)c), (vp*)((byte*)c + 12), default(_Nonscalar_ptr_iterator_tag));
+            _Tidy(c);
+            _Reserve(c, size(_Right), 28);
+            *((uint*)c + 1) = (uint)_Uninit_copy((basic_string_wchar_t*)(*(uint*)_Right), (basic_string_wchar_t*)(*((uint*)_Right + 1)), (basic_string_wchar_t*)(*(uint*)c), (allocator_basic_string_wchar_t*)((byte*)c + 12), default(_Nonscalar_ptr_iterator_tag));
         }
 
         return c;
     }
 
-    internal unsafe static aco* xvv(aco* c, aco* _Right)
+    internal unsafe static vector_Struct_Diagnosis_SubTable* operator_assign(vector_Struct_Diagnosis_SubTable* c, vector_Struct_Diagnosis_SubTable* _Right)
     {
         if (c != _Right)
         {
@@ -803,7 +803,7 @@ internal partial class Module1
             if (first != 0u)
             {
                 for (uint _Item = first; _Item != *((uint*)c + 1); _Item += 16)
-                    tnk((vc*)_Item);
+                    _Tidy((vector_basic_string_wchar_t*)_Item);
                 delete(first);
             }
 
@@ -811,43 +811,43 @@ internal partial class Module1
             *(int*)((byte*)c + 4) = 0;
             *(int*)((byte*)c + 8) = 0;
             _Reserve(c, (*((uint*)_Right + 1) - *(uint*)_Right) / 16, 16);
-            *((uint*)c + 1) = (uint)zbg((Struct_Diagnosis_SubTable*)(*(uint*)_Right), (Struct_Diagnosis_SubTable*)(*((uint*)_Right + 1)), (Struct_Diagnosis_SubTable*)(*(uint*)c), (acq*)((byte*)c + 12), default(_Nonscalar_ptr_iterator_tag));
+            *((uint*)c + 1) = (uint)_Uninit_copy((Struct_Diagnosis_SubTable*)(*(uint*)_Right), (Struct_Diagnosis_SubTable*)(*((uint*)_Right + 1)), (Struct_Diagnosis_SubTable*)(*(uint*)c), (allocator_Struct_Diagnosis_SubTable*)((byte*)c + 12), default(_Nonscalar_ptr_iterator_tag));
         }
 
         return c;
     }
 
-    internal unsafe static zh* yzy(zh* c, zh* _Right)
+    internal unsafe static vector_Struct_MonitorItem* operator_assign(vector_Struct_MonitorItem* c, vector_Struct_MonitorItem* _Right)
     {
         if (c != _Right)
         {
-            xzo(c);
+            _Tidy(c);
             _Reserve(c, (*((uint*)_Right + 1) - *(uint*)_Right) / 168, 168);
-            *((uint*)c + 1) = (uint)zcg((Struct_MonitorItem*)(*(uint*)_Right), (Struct_MonitorItem*)(*((uint*)_Right + 1)), (Struct_MonitorItem*)(*(uint*)c), (aga*)((byte*)c + 12), 0, default(_Nonscalar_ptr_iterator_tag));
+            *((uint*)c + 1) = (uint)_Uninit_move((Struct_MonitorItem*)(*(uint*)_Right), (Struct_MonitorItem*)(*((uint*)_Right + 1)), (Struct_MonitorItem*)(*(uint*)c), (allocator_Struct_MonitorItem*)((byte*)c + 12), 0, default(_Nonscalar_ptr_iterator_tag));
         }
 
         return c;
     }
 
-    internal unsafe static zi* yzz(zi* c, zi* _Right)
+    internal unsafe static vector_Struct_HistoryItem* operator_assign(vector_Struct_HistoryItem* c, vector_Struct_HistoryItem* _Right)
     {
         if (c != _Right)
         {
-            xzy(c);
+            _Tidy(c);
             _Reserve(c, (*((uint*)_Right + 1) - *(uint*)_Right) / 112, 112);
-            *((uint*)c + 1) = (uint)zcj((Struct_HistoryItem*)(*(uint*)_Right), (Struct_HistoryItem*)(*((uint*)_Right + 1)), (Struct_HistoryItem*)(*(uint*)c), (agc*)((byte*)c + 12), 0, default(_Nonscalar_ptr_iterator_tag));
+            *((uint*)c + 1) = (uint)_Uninit_move((Struct_HistoryItem*)(*(uint*)_Right), (Struct_HistoryItem*)(*((uint*)_Right + 1)), (Struct_HistoryItem*)(*(uint*)c), (allocator_Struct_HistoryItem*)((byte*)c + 12), 0, default(_Nonscalar_ptr_iterator_tag));
         }
 
         return c;
     }
 
-    internal unsafe static zl* zaa(zl* c, zl* _Right)
+    internal unsafe static vector_Struct_Drive_Language* operator_assign(vector_Struct_Drive_Language* c, vector_Struct_Drive_Language* _Right)
     {
         if (c != _Right)
         {
-            yci(c);
-            _Reserve(c, tnc(_Right), 36);
-            *((uint*)c + 1) = (uint)zjw((Struct_Drive_Language*)(*(uint*)_Right), (Struct_Drive_Language*)(*((uint*)_Right + 1)), (Struct_Drive_Language*)(*(uint*)c), (agq*)((byte*)c + 12), default(_Nonscalar_ptr_iterator_tag));
+            _Tidy(c);
+            _Reserve(c, size(_Right), 36);
+            *((uint*)c + 1) = (uint)_Uninit_copy((Struct_Drive_Language*)(*(uint*)_Right), (Struct_Drive_Language*)(*((uint*)_Right + 1)), (Struct_Drive_Language*)(*(uint*)c), (allocator_Struct_Drive_Language*)((byte*)c + 12), default(_Nonscalar_ptr_iterator_tag));
         }
 
         return c;
@@ -861,24 +861,24 @@ internal partial class Module1
     /// Assigns [_First, _Last) element by element onto the constructed records from _Dest on and
     /// returns the end of the destination.
     /// </summary>
-    internal unsafe static Struct_Parameter* yqw(Struct_Parameter* _First, Struct_Parameter* _Last, Struct_Parameter* _Dest, _Nonscalar_ptr_iterator_tag __formal)
+    internal unsafe static Struct_Parameter* _Move(Struct_Parameter* _First, Struct_Parameter* _Last, Struct_Parameter* _Dest, _Nonscalar_ptr_iterator_tag __formal)
     {
         for (; _First != _Last; _First = (Struct_Parameter*)((byte*)_First + 420), _Dest = (Struct_Parameter*)((byte*)_Dest + 420))
-            yzp(_Dest, _First);
+            operator_assign(_Dest, _First);
         return _Dest;
     }
 
-    internal unsafe static Struct_DynamicItem_SubItem* yqx(Struct_DynamicItem_SubItem* _First, Struct_DynamicItem_SubItem* _Last, Struct_DynamicItem_SubItem* _Dest, _Nonscalar_ptr_iterator_tag __formal)
+    internal unsafe static Struct_DynamicItem_SubItem* _Move(Struct_DynamicItem_SubItem* _First, Struct_DynamicItem_SubItem* _Last, Struct_DynamicItem_SubItem* _Dest, _Nonscalar_ptr_iterator_tag __formal)
     {
         for (; _First != _Last; _First = (Struct_DynamicItem_SubItem*)((byte*)_First + 84), _Dest = (Struct_DynamicItem_SubItem*)((byte*)_Dest + 84))
-            yzq(_Dest, _First);
+            operator_assign(_Dest, _First);
         return _Dest;
     }
 
-    internal unsafe static Struct_HWInforItem_SubItem* yqy(Struct_HWInforItem_SubItem* _First, Struct_HWInforItem_SubItem* _Last, Struct_HWInforItem_SubItem* _Dest, _Nonscalar_ptr_iterator_tag __formal)
+    internal unsafe static Struct_HWInforItem_SubItem* _Move(Struct_HWInforItem_SubItem* _First, Struct_HWInforItem_SubItem* _Last, Struct_HWInforItem_SubItem* _Dest, _Nonscalar_ptr_iterator_tag __formal)
     {
         for (; _First != _Last; _First = (Struct_HWInforItem_SubItem*)((byte*)_First + 84), _Dest = (Struct_HWInforItem_SubItem*)((byte*)_Dest + 84))
-            yzr(_Dest, _First);
+            operator_assign(_Dest, _First);
         return _Dest;
     }
 
@@ -887,74 +887,74 @@ internal partial class Module1
     /// on and returns the end of the destination. Records made of strings only are copied one
     /// 28-byte string at a time.
     /// </summary>
-    internal unsafe static Struct_Parameter* zbr(Struct_Parameter* _First, Struct_Parameter* _Last, Struct_Parameter* _Dest, afq* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_Parameter* _Uninit_move(Struct_Parameter* _First, Struct_Parameter* _Last, Struct_Parameter* _Dest, allocator_Struct_Parameter* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
-        return (Struct_Parameter*)zbf((un*)_First, (un*)_Last, (un*)_Dest, null, __formal0);
+        return (Struct_Parameter*)_Uninit_copy((basic_string_wchar_t*)_First, (basic_string_wchar_t*)_Last, (basic_string_wchar_t*)_Dest, null, __formal0);
     }
 
-    internal unsafe static Struct_MonitorItem* zcg(Struct_MonitorItem* _First, Struct_MonitorItem* _Last, Struct_MonitorItem* _Dest, aga* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_MonitorItem* _Uninit_move(Struct_MonitorItem* _First, Struct_MonitorItem* _Last, Struct_MonitorItem* _Dest, allocator_Struct_MonitorItem* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
-        return (Struct_MonitorItem*)zbf((un*)_First, (un*)_Last, (un*)_Dest, null, __formal0);
+        return (Struct_MonitorItem*)_Uninit_copy((basic_string_wchar_t*)_First, (basic_string_wchar_t*)_Last, (basic_string_wchar_t*)_Dest, null, __formal0);
     }
 
-    internal unsafe static Struct_HistoryItem* zcj(Struct_HistoryItem* _First, Struct_HistoryItem* _Last, Struct_HistoryItem* _Dest, agc* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_HistoryItem* _Uninit_move(Struct_HistoryItem* _First, Struct_HistoryItem* _Last, Struct_HistoryItem* _Dest, allocator_Struct_HistoryItem* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
-        return (Struct_HistoryItem*)zbf((un*)_First, (un*)_Last, (un*)_Dest, null, __formal0);
+        return (Struct_HistoryItem*)_Uninit_copy((basic_string_wchar_t*)_First, (basic_string_wchar_t*)_Last, (basic_string_wchar_t*)_Dest, null, __formal0);
     }
 
-    internal unsafe static Struct_Diagnosis_SubTable* zbg(Struct_Diagnosis_SubTable* _First, Struct_Diagnosis_SubTable* _Last, Struct_Diagnosis_SubTable* _Dest, acq* _Al, _Nonscalar_ptr_iterator_tag __formal)
+    internal unsafe static Struct_Diagnosis_SubTable* _Uninit_copy(Struct_Diagnosis_SubTable* _First, Struct_Diagnosis_SubTable* _Last, Struct_Diagnosis_SubTable* _Dest, allocator_Struct_Diagnosis_SubTable* _Al, _Nonscalar_ptr_iterator_tag __formal)
     {
         for (; _First != _Last; _First = (Struct_Diagnosis_SubTable*)((byte*)_First + 16), _Dest = (Struct_Diagnosis_SubTable*)((byte*)_Dest + 16))
-            xuu((vc*)tnl((abc*)_Dest, null), (vc*)_First);
+            operator_assign((vector_basic_string_wchar_t*)_Vector_val_ctor((_Vector_val_basic_string_wchar_t*)_Dest, null), (vector_basic_string_wchar_t*)_First);
         return _Dest;
     }
 
-    internal unsafe static Struct_DynamicItem_SubItem* zbu(Struct_DynamicItem_SubItem* _First, Struct_DynamicItem_SubItem* _Last, Struct_DynamicItem_SubItem* _Dest, afs* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_DynamicItem_SubItem* _Uninit_move(Struct_DynamicItem_SubItem* _First, Struct_DynamicItem_SubItem* _Last, Struct_DynamicItem_SubItem* _Dest, allocator_Struct_DynamicItem_SubItem* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_DynamicItem_SubItem*)((byte*)_First + 84), _Dest = (Struct_DynamicItem_SubItem*)((byte*)_Dest + 84))
-            xtv(_Dest, _First);
+            Struct_DynamicItem_SubItem_ctor(_Dest, _First);
         return _Dest;
     }
 
-    internal unsafe static Struct_DynamicItem* zbx(Struct_DynamicItem* _First, Struct_DynamicItem* _Last, Struct_DynamicItem* _Dest, afu* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_DynamicItem* _Uninit_move(Struct_DynamicItem* _First, Struct_DynamicItem* _Last, Struct_DynamicItem* _Dest, allocator_Struct_DynamicItem* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_DynamicItem*)((byte*)_First + 72), _Dest = (Struct_DynamicItem*)((byte*)_Dest + 72))
-            xtt(_Dest, _First);
+            Struct_DynamicItem_ctor(_Dest, _First);
         return _Dest;
     }
 
-    internal unsafe static Struct_HWInforItem_SubItem* zca(Struct_HWInforItem_SubItem* _First, Struct_HWInforItem_SubItem* _Last, Struct_HWInforItem_SubItem* _Dest, afw* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_HWInforItem_SubItem* _Uninit_move(Struct_HWInforItem_SubItem* _First, Struct_HWInforItem_SubItem* _Last, Struct_HWInforItem_SubItem* _Dest, allocator_Struct_HWInforItem_SubItem* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_HWInforItem_SubItem*)((byte*)_First + 84), _Dest = (Struct_HWInforItem_SubItem*)((byte*)_Dest + 84))
-            xtz(_Dest, _First);
+            Struct_HWInforItem_SubItem_ctor(_Dest, _First);
         return _Dest;
     }
 
-    internal unsafe static Struct_HWInforItem* zcd(Struct_HWInforItem* _First, Struct_HWInforItem* _Last, Struct_HWInforItem* _Dest, afy* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_HWInforItem* _Uninit_move(Struct_HWInforItem* _First, Struct_HWInforItem* _Last, Struct_HWInforItem* _Dest, allocator_Struct_HWInforItem* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_HWInforItem*)((byte*)_First + 72), _Dest = (Struct_HWInforItem*)((byte*)_Dest + 72))
-            xtx(_Dest, _First);
+            Struct_HWInforItem_ctor(_Dest, _First);
         return _Dest;
     }
 
-    internal unsafe static Struct_DiagnosisItem* zcn(Struct_DiagnosisItem* _First, Struct_DiagnosisItem* _Last, Struct_DiagnosisItem* _Dest, age* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_DiagnosisItem* _Uninit_move(Struct_DiagnosisItem* _First, Struct_DiagnosisItem* _Last, Struct_DiagnosisItem* _Dest, allocator_Struct_DiagnosisItem* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_DiagnosisItem*)((byte*)_First + 300), _Dest = (Struct_DiagnosisItem*)((byte*)_Dest + 300))
-            vzx(_Dest, _First);
+            Struct_DiagnosisItem_ctor(_Dest, _First);
         return _Dest;
     }
 
-    internal unsafe static Struct_Diagnosis_Table* zcs(Struct_Diagnosis_Table* _First, Struct_Diagnosis_Table* _Last, Struct_Diagnosis_Table* _Dest, agi* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_Diagnosis_Table* _Uninit_move(Struct_Diagnosis_Table* _First, Struct_Diagnosis_Table* _Last, Struct_Diagnosis_Table* _Dest, allocator_Struct_Diagnosis_Table* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_Diagnosis_Table*)((byte*)_First + 76), _Dest = (Struct_Diagnosis_Table*)((byte*)_Dest + 76))
-            vzz(_Dest, _First);
+            Struct_Diagnosis_Table_ctor(_Dest, _First);
         return _Dest;
     }
 
     /// <summary>
     /// A DiagRead is two ints.
     /// </summary>
-    internal unsafe static Struct_DiagRead* zcv(Struct_DiagRead* _First, Struct_DiagRead* _Last, Struct_DiagRead* _Dest, agk* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_DiagRead* _Uninit_move(Struct_DiagRead* _First, Struct_DiagRead* _Last, Struct_DiagRead* _Dest, allocator_Struct_DiagRead* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_DiagRead*)((byte*)_First + 8), _Dest = (Struct_DiagRead*)((byte*)_Dest + 8))
         {
@@ -965,78 +965,78 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal unsafe static Struct_Monitor* zcy(Struct_Monitor* _First, Struct_Monitor* _Last, Struct_Monitor* _Dest, agm* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_Monitor* _Uninit_move(Struct_Monitor* _First, Struct_Monitor* _Last, Struct_Monitor* _Dest, allocator_Struct_Monitor* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_Monitor*)((byte*)_First + 72), _Dest = (Struct_Monitor*)((byte*)_Dest + 72))
-            xul(_Dest, _First);
+            Struct_Monitor_ctor(_Dest, _First);
         return _Dest;
     }
 
-    internal unsafe static Struct_History* zdb(Struct_History* _First, Struct_History* _Last, Struct_History* _Dest, ago* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_History* _Uninit_move(Struct_History* _First, Struct_History* _Last, Struct_History* _Dest, allocator_Struct_History* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_History*)((byte*)_First + 72), _Dest = (Struct_History*)((byte*)_Dest + 72))
-            xub(_Dest, _First);
+            Struct_History_ctor(_Dest, _First);
         return _Dest;
     }
 
-    internal unsafe static Struct_Drive_Language* zjw(Struct_Drive_Language* _First, Struct_Drive_Language* _Last, Struct_Drive_Language* _Dest, agq* _Al, _Nonscalar_ptr_iterator_tag __formal)
+    internal unsafe static Struct_Drive_Language* _Uninit_copy(Struct_Drive_Language* _First, Struct_Drive_Language* _Last, Struct_Drive_Language* _Dest, allocator_Struct_Drive_Language* _Al, _Nonscalar_ptr_iterator_tag __formal)
     {
         for (; _First != _Last; _First = (Struct_Drive_Language*)((byte*)_First + 36), _Dest = (Struct_Drive_Language*)((byte*)_Dest + 36))
-            yzi(_Dest, _First);
+            Struct_Drive_Language_ctor(_Dest, _First);
         return _Dest;
     }
 
-    internal unsafe static Struct_Drive_Language* zde(Struct_Drive_Language* _First, Struct_Drive_Language* _Last, Struct_Drive_Language* _Dest, agq* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_Drive_Language* _Uninit_move(Struct_Drive_Language* _First, Struct_Drive_Language* _Last, Struct_Drive_Language* _Dest, allocator_Struct_Drive_Language* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
-        return zjw(_First, _Last, _Dest, _Al, __formal0);
+        return _Uninit_copy(_First, _Last, _Dest, _Al, __formal0);
     }
 
-    internal unsafe static Struct_Drive_Version* zjy(aff _First, aff _Last, Struct_Drive_Version* _Dest, ags* _Al, _Nonscalar_ptr_iterator_tag __formal)
+    internal unsafe static Struct_Drive_Version* _Uninit_copy(_Vector_const_iterator_Struct_Drive_Version _First, _Vector_const_iterator_Struct_Drive_Version _Last, Struct_Drive_Version* _Dest, allocator_Struct_Drive_Version* _Al, _Nonscalar_ptr_iterator_tag __formal)
     {
-        for (; !ynj(&_First, &_Last); zks(&_First))
+        for (; !operator_equal(&_First, &_Last); operator_preincrement(&_First))
         {
-            yzj(_Dest, zkr(&_First));
+            Struct_Drive_Version_ctor(_Dest, operator_deref(&_First));
             _Dest = (Struct_Drive_Version*)((byte*)_Dest + 44);
         }
 
         return _Dest;
     }
 
-    internal unsafe static Struct_Drive_Version* zdh(Struct_Drive_Version* _First, Struct_Drive_Version* _Last, Struct_Drive_Version* _Dest, ags* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_Drive_Version* _Uninit_move(Struct_Drive_Version* _First, Struct_Drive_Version* _Last, Struct_Drive_Version* _Dest, allocator_Struct_Drive_Version* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_Drive_Version*)((byte*)_First + 44), _Dest = (Struct_Drive_Version*)((byte*)_Dest + 44))
-            yzj(_Dest, _First);
+            Struct_Drive_Version_ctor(_Dest, _First);
         return _Dest;
     }
 
-    internal unsafe static Struct_MDI2* zdk(Struct_MDI2* _First, Struct_MDI2* _Last, Struct_MDI2* _Dest, agu* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_MDI2* _Uninit_move(Struct_MDI2* _First, Struct_MDI2* _Last, Struct_MDI2* _Dest, allocator_Struct_MDI2* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_MDI2*)((byte*)_First + 244), _Dest = (Struct_MDI2*)((byte*)_Dest + 244))
-            xtf(_Dest, _First);
+            Struct_MDI2_ctor(_Dest, _First);
         return _Dest;
     }
 
-    internal unsafe static Struct_DDI2* zdn(Struct_DDI2* _First, Struct_DDI2* _Last, Struct_DDI2* _Dest, agw* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_DDI2* _Uninit_move(Struct_DDI2* _First, Struct_DDI2* _Last, Struct_DDI2* _Dest, allocator_Struct_DDI2* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_DDI2*)((byte*)_First + 516), _Dest = (Struct_DDI2*)((byte*)_Dest + 516))
-            xth(_Dest, _First);
+            Struct_DDI2_ctor(_Dest, _First);
         return _Dest;
     }
 
     /// <summary>
     /// An MDI record holds no strings or vectors, so the whole range is one block copy.
     /// </summary>
-    internal unsafe static Struct_MDI* zdq(Struct_MDI* _First, Struct_MDI* _Last, Struct_MDI* _Dest, agy* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_MDI* _Uninit_move(Struct_MDI* _First, Struct_MDI* _Last, Struct_MDI* _Dest, allocator_Struct_MDI* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         uint _Bytes = (uint)((byte*)_Last - (byte*)_First);
         memmove(_Dest, _First, _Bytes);
         return (Struct_MDI*)((byte*)_Dest + _Bytes);
     }
 
-    internal unsafe static Struct_Drive_ModelFW* zdt(Struct_Drive_ModelFW* _First, Struct_Drive_ModelFW* _Last, Struct_Drive_ModelFW* _Dest, aha* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
+    internal unsafe static Struct_Drive_ModelFW* _Uninit_move(Struct_Drive_ModelFW* _First, Struct_Drive_ModelFW* _Last, Struct_Drive_ModelFW* _Dest, allocator_Struct_Drive_ModelFW* _Al, int __formal, _Nonscalar_ptr_iterator_tag __formal0)
     {
         for (; _First != _Last; _First = (Struct_Drive_ModelFW*)((byte*)_First + 44), _Dest = (Struct_Drive_ModelFW*)((byte*)_Dest + 44))
-            yzn(_Dest, _First);
+            Struct_Drive_ModelFW_ctor(_Dest, _First);
         return _Dest;
     }
 

@@ -4,22 +4,22 @@ using System.Drawing;
 
 internal partial class Module1
 {
-    internal unsafe static Struct_Drive_Version* rwc(std.zm* c, uint _Pos)
+    internal unsafe static Struct_Drive_Version* operator_subscript(std.vector_Struct_Drive_Version* c, uint _Pos)
     {
         return (Struct_Drive_Version*)(_Pos * (44) + *(uint*)c);
     }
 
-    internal unsafe static Struct_Drive_ModelFW* rwd(std.zn* c, uint _Pos)
+    internal unsafe static Struct_Drive_ModelFW* operator_subscript(std.vector_Struct_Drive_ModelFW* c, uint _Pos)
     {
         return (Struct_Drive_ModelFW*)(_Pos * (44) + *(uint*)c);
     }
 
-    internal unsafe static std.ud* pew(std.ud* c, std.ud* _Right, uint _Roff, uint _Count, std.vf* _Al)
+    internal unsafe static std.basic_string_char* basic_string_ctor(std.basic_string_char* c, std.basic_string_char* _Right, uint _Roff, uint _Count, std.allocator_char* _Al)
     {
         *((uint*)c + 5) = 15;
         *((uint*)c + 4) = 0;
         *(sbyte*)c = 0;
-        pip(c, _Right, _Roff, _Count);
+        assign(c, _Right, _Roff, _Count);
         return c;
     }
 
@@ -27,7 +27,7 @@ internal partial class Module1
     /// A zero stream-buffer pointer at offset 56 forces bit 4 into the state, so a stream with no
     /// buffer always reports that bit.
     /// </summary>
-    internal unsafe static void rwt(std.us* c, int _State, bool _Reraise)
+    internal unsafe static void clear(std.basic_ios_char* c, int _State, bool _Reraise)
     {
         int state;
         if (*(int*)((byte*)c + 56) == 0)
@@ -35,10 +35,10 @@ internal partial class Module1
         else
             state = _State;
 
-        rto((std.ios_base*)c, state, _Reraise);
+        clear((std.ios_base*)c, state, _Reraise);
     }
 
-    internal unsafe static void rwv(std.uv* c, int _State, bool _Reraise)
+    internal unsafe static void clear(std.basic_ios_wchar_t* c, int _State, bool _Reraise)
     {
         int state;
         if (*(int*)((byte*)c + 56) == 0)
@@ -46,15 +46,15 @@ internal partial class Module1
         else
             state = _State;
 
-        rto((std.ios_base*)c, state, _Reraise);
+        clear((std.ios_base*)c, state, _Reraise);
     }
 
-    internal unsafe static std.un* phh(std.un* c, std.un* _Right, uint _Roff, uint _Count, std.vh* _Al)
+    internal unsafe static std.basic_string_wchar_t* basic_string_ctor(std.basic_string_wchar_t* c, std.basic_string_wchar_t* _Right, uint _Roff, uint _Count, std.allocator_wchar_t* _Al)
     {
         *((uint*)c + 5) = 7;
         *((uint*)c + 4) = 0;
         *(Char*)c = '\0';
-        pkb(c, _Right, _Roff, _Count);
+        assign(c, _Right, _Roff, _Count);
         return c;
     }
 
@@ -62,7 +62,7 @@ internal partial class Module1
     /// Moves the contents of _Right into c, freeing any heap block c held first and leaving _Right
     /// empty; moving a string onto itself does nothing.
     /// </summary>
-    internal unsafe static std.un* pkb(std.un* c, std.un* _Right)
+    internal unsafe static std.basic_string_wchar_t* assign(std.basic_string_wchar_t* c, std.basic_string_wchar_t* _Right)
     {
         if (c != _Right)
         {
@@ -99,16 +99,16 @@ internal partial class Module1
         return c;
     }
 
-    internal unsafe static std.un* ansb(std.un* c, std.un* _Right)
+    internal unsafe static std.basic_string_wchar_t* operator_assign(std.basic_string_wchar_t* c, std.basic_string_wchar_t* _Right)
     {
-        return pkb(c, _Right, 0, uint.MaxValue);
+        return assign(c, _Right, 0, uint.MaxValue);
     }
 
     /// <summary>
     /// Looks for the _Count characters at _Ptr starting from offset _Off, returning the match
     /// position or uint.MaxValue when there is none.
     /// </summary>
-    internal unsafe static uint rvm(std.un* c, Char* _Ptr, uint _Off, uint _Count)
+    internal unsafe static uint find(std.basic_string_wchar_t* c, Char* _Ptr, uint _Off, uint _Count)
     {
         uint _Size = *((uint*)c + 4);
 
@@ -148,7 +148,7 @@ internal partial class Module1
                             return uint.MaxValue;
                     }
 
-                    if (rso(_Vptr, _Ptr, _Count) == 0)
+                    if (compare(_Vptr, _Ptr, _Count) == 0)
                         return (uint)(_Vptr - _Base);
 
                     // Drops the start positions already ruled out, plus the one just tried, before
@@ -162,7 +162,7 @@ internal partial class Module1
         return uint.MaxValue;
     }
 
-    internal unsafe static std.vh* rxo(std.un* c, std.vh* e)
+    internal unsafe static std.allocator_wchar_t* get_allocator(std.basic_string_wchar_t* c, std.allocator_wchar_t* e)
     {
         return e;
     }
@@ -171,24 +171,24 @@ internal partial class Module1
     /// The second field records whether no stream buffer was supplied, so a null buffer is marked
     /// as already at its end.
     /// </summary>
-    internal unsafe static std.rd* rxv(std.rd* c, std.ut* _Sb)
+    internal unsafe static std.istreambuf_iterator_char* istreambuf_iterator_ctor(std.istreambuf_iterator_char* c, std.basic_streambuf_char* _Sb)
     {
-        *(std.ut**)c = _Sb;
+        *(std.basic_streambuf_char**)c = _Sb;
         *((sbyte*)c + 4) = (sbyte)(_Sb == null ? 1 : 0);
         return c;
     }
 
-    internal unsafe static std.ur* rxx(std.us* c)
+    internal unsafe static std.basic_ostream_char* tie(std.basic_ios_char* c)
     {
-        return *(std.ur**)((byte*)c + 60);
+        return *(std.basic_ostream_char**)((byte*)c + 60);
     }
 
-    internal unsafe static std.uu* rxz(std.uv* c)
+    internal unsafe static std.basic_ostream_wchar_t* tie(std.basic_ios_wchar_t* c)
     {
-        return *(std.uu**)((byte*)c + 60);
+        return *(std.basic_ostream_wchar_t**)((byte*)c + 60);
     }
 
-    internal unsafe static void rye(std.un* c, uint _Off, uint _Count, Char _Ch)
+    internal unsafe static void _Chassign(std.basic_string_wchar_t* c, uint _Off, uint _Count, Char _Ch)
     {
         Char* _Base;
         if (8 <= *((uint*)c + 5))
@@ -217,7 +217,7 @@ internal partial class Module1
     /// Translates open-mode bits into buffer state bits: no mode 1 gives 4, no mode 2 gives 2, mode
     /// 8 gives 8 and mode 4 gives 16.
     /// </summary>
-    internal unsafe static int ryg(std.ve* c, int _Mode)
+    internal unsafe static int _Getstate(std.basic_stringbuf_char* c, int _Mode)
     {
         int _State = 0;
         if ((_Mode & 1) == 0)
@@ -231,7 +231,7 @@ internal partial class Module1
         return _State;
     }
 
-    internal unsafe static int ryi(std.zp* c, int _Mode)
+    internal unsafe static int _Getstate(std.basic_stringbuf_wchar_t* c, int _Mode)
     {
         int _State = 0;
         if ((_Mode & 1) == 0)
@@ -249,39 +249,39 @@ internal partial class Module1
     /// Initializes the stream base, attaches the buffer and stores the fill character produced from
     /// 32; when the buffer is null the state is set with bit 4 right away.
     /// </summary>
-    internal unsafe static void ryj(std.us* c, std.ut* _Strbuf, bool _Isstd)
+    internal unsafe static void init(std.basic_ios_char* c, std.basic_streambuf_char* _Strbuf, bool _Isstd)
     {
-        rua((std.ios_base*)c);
-        *(std.ut**)((byte*)c + 56) = _Strbuf;
+        _Init((std.ios_base*)c);
+        *(std.basic_streambuf_char**)((byte*)c + 56) = _Strbuf;
         *(int*)((byte*)c + 60) = 0;
-        *((sbyte*)c + 64) = ryn(c, 32);
+        *((sbyte*)c + 64) = widen(c, 32);
 
         if (*(int*)((byte*)c + 56) == 0)
-            rto((std.ios_base*)c, *(int*)((byte*)c + 12) | 4 | 4, false);
+            clear((std.ios_base*)c, *(int*)((byte*)c + 12) | 4 | 4, false);
 
         if (_Isstd)
-            ajqh((std.ios_base*)c);
+            _Addstd((std.ios_base*)c);
     }
 
-    internal unsafe static void ryk(std.uv* c, std.uw* _Strbuf, bool _Isstd)
+    internal unsafe static void init(std.basic_ios_wchar_t* c, std.basic_streambuf_wchar_t* _Strbuf, bool _Isstd)
     {
-        rua((std.ios_base*)c);
-        *(std.uw**)((byte*)c + 56) = _Strbuf;
+        _Init((std.ios_base*)c);
+        *(std.basic_streambuf_wchar_t**)((byte*)c + 56) = _Strbuf;
         *(int*)((byte*)c + 60) = 0;
-        *(Char*)((byte*)c + 64) = ryo(c, 32);
+        *(Char*)((byte*)c + 64) = widen(c, 32);
 
         if (*(int*)((byte*)c + 56) == 0)
-            rto((std.ios_base*)c, *(int*)((byte*)c + 12) | 4 | 4, false);
+            clear((std.ios_base*)c, *(int*)((byte*)c + 12) | 4 | 4, false);
 
         if (_Isstd)
-            ajqh((std.ios_base*)c);
+            _Addstd((std.ios_base*)c);
     }
 
     /// <summary>
     /// True only when the string equals the zero-terminated text, compared over the full length of
     /// both.
     /// </summary>
-    internal unsafe static bool ryv(std.un* _Left, Char* _Right)
+    internal unsafe static bool operator_equal(std.basic_string_wchar_t* _Left, Char* _Right)
     {
         Char* si = _Right;
         if (*si != '\0')
@@ -294,35 +294,35 @@ internal partial class Module1
 
         uint _Count = (uint)(si - _Right);
 
-        return ((byte)(rzg(_Left, 0, *((uint*)_Left + 4), _Right, _Count) == 0 ? 1 : 0) != 0);
+        return ((byte)(compare(_Left, 0, *((uint*)_Left + 4), _Right, _Count) == 0 ? 1 : 0) != 0);
     }
 
-    internal unsafe static std.uk* ryw(std.uk* _Istr, sbyte* _Str)
+    internal unsafe static std.basic_istream_char* operator_shr_2(std.basic_istream_char* _Istr, sbyte* _Str)
     {
-        return ansc(_Istr, _Str);
+        return operator_shr(_Istr, _Str);
     }
 
-    internal unsafe static std.ul* ryx(std.ul* _Istr, std.un* _Str)
+    internal unsafe static std.basic_istream_wchar_t* operator_shr_2(std.basic_istream_wchar_t* _Istr, std.basic_string_wchar_t* _Str)
     {
-        return ansd(_Istr, _Str);
+        return operator_shr(_Istr, _Str);
     }
 
-    internal unsafe static std.vh* ryz(std.vh* _Arg)
-    {
-        return _Arg;
-    }
-
-    internal unsafe static std.un* rza(std.un* _Arg)
+    internal unsafe static std.allocator_wchar_t* move(std.allocator_wchar_t* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static bool rzf(std.vh* _Left, std.vh* _Right)
+    internal unsafe static std.basic_string_wchar_t* move(std.basic_string_wchar_t* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal unsafe static bool operator_notequal(std.allocator_wchar_t* _Left, std.allocator_wchar_t* _Right)
     {
         return false;
     }
 
-    internal unsafe static int rzg(std.un* c, Char* _Ptr)
+    internal unsafe static int compare(std.basic_string_wchar_t* c, Char* _Ptr)
     {
         Char* si = _Ptr;
         if (*si != '\0')
@@ -335,7 +335,7 @@ internal partial class Module1
 
         uint _Count = (uint)(si - _Ptr);
 
-        return (rzg(c, 0, *((uint*)c + 4), _Ptr, _Count));
+        return (compare(c, 0, *((uint*)c + 4), _Ptr, _Count));
     }
 
     internal unsafe static void rzk() { chs = 0; }
@@ -344,19 +344,19 @@ internal partial class Module1
 
     internal unsafe static void rzm() { cho = 0; }
 
-    internal unsafe static std.uk* rzn(std.uk* _Arg)
+    internal unsafe static std.basic_istream_char* move(std.basic_istream_char* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.ul* rzo(std.ul* _Arg)
+    internal unsafe static std.basic_istream_wchar_t* move(std.basic_istream_wchar_t* _Arg)
     {
         return _Arg;
     }
 
     internal unsafe static void rzp() { chm = 0; }
 
-    internal unsafe static bool rzr(std.vh* c, std.vh* e)
+    internal unsafe static bool operator_equal(std.allocator_wchar_t* c, std.allocator_wchar_t* e)
     {
         return true;
     }
@@ -413,7 +413,7 @@ internal partial class Module1
 
     internal static double pow(double _X, int _Y)
     {
-        return (tny(_X, _Y));
+        return (_Pow_int(_X, _Y));
     }
 
     internal unsafe static void* @new(uint __unnamed000, void* _Where)
@@ -423,7 +423,7 @@ internal partial class Module1
 
     internal unsafe static void delete(void* c, void* e) { }
 
-    internal unsafe static void tgd(std._Container_base0* c) { }
+    internal unsafe static void _Orphan_all(std._Container_base0* c) { }
 
     internal static void tgq() { fov = 32; }
 
@@ -431,7 +431,7 @@ internal partial class Module1
     /// Converts the managed string to ANSI, appends its bytes up to the terminating zero to os,
     /// then frees the unmanaged copy.
     /// </summary>
-    internal static unsafe void tgr(String s, std.ud* os)
+    internal static unsafe void MarshalString(String s, std.basic_string_char* os)
     {
         sbyte* buffer;
         IntPtr mptr;
@@ -448,7 +448,7 @@ internal partial class Module1
         }
         i = (int)(si - buffer);
 
-        pip(os, buffer, (uint)i);
+        assign(os, buffer, (uint)i);
 
         IntPtr ptr = new IntPtr(buffer);
         //free the allocated ANSI string memory.
@@ -456,7 +456,7 @@ internal partial class Module1
     }
 
     // System.Convert.ToString() function doesn't support insert zeros in front of number. but it's required in code..
-    internal static String tgt(int number, int dummy_zero)
+    internal static String ZeroPadding_2(int number, int dummy_zero)
     {
         int i, j;
         String ptr = "";
@@ -464,10 +464,10 @@ internal partial class Module1
         j = number; i = 0;
 
         // A width of 1 or less adds no zeros, and a number already as wide as the width, such as
-        // tgt(123, 3), comes back unchanged.
+        // ZeroPadding_2(123, 3), comes back unchanged.
         if (dummy_zero>1)
         { 
-            value = tny(10, dummy_zero - 1);
+            value = _Pow_int(10, dummy_zero - 1);
 
             while (j<value)
             {
@@ -499,7 +499,7 @@ internal partial class Module1
         Char*
         pszDriveModelFW;
 
-        std.un*
+        std.basic_string_wchar_t*
         pszDriveName;
 
         Struct_Drive_ModelFW*
@@ -511,7 +511,7 @@ internal partial class Module1
         // GUI for Drive Manager
         if (*(int*)((byte*)md + 795952) == 0)
         {
-            pszDriveName = (std.un*)((byte*)driverlist + 2328);
+            pszDriveName = (std.basic_string_wchar_t*)((byte*)driverlist + 2328);
 
             // The entry count is the byte distance between the end and begin pointers at offsets
             // 2412 and 2408 divided by the 44-byte entry size; for example, 132 bytes gives 3
@@ -534,7 +534,7 @@ internal partial class Module1
                     pszDriveModelFW = (Char*)ptrDeviceModelFW;
 
                 // The result of the comparison is discarded, so this loop changes no state.
-                rzg(pszDriveName, 0, *((uint*)pszDriveName + 4), pszDriveModelFW, dwDriveModelFWLength);
+                compare(pszDriveName, 0, *((uint*)pszDriveName + 4), pszDriveModelFW, dwDriveModelFWLength);
             }
         }
     }
@@ -590,7 +590,7 @@ internal partial class Module1
 
     #region std::string
 
-    internal unsafe static std.un* rvk(std.un* c, Char* _Ptr)
+    internal unsafe static std.basic_string_wchar_t* assign(std.basic_string_wchar_t* c, Char* _Ptr)
     {
         Char* si = _Ptr;
         if (*si != '\0')
@@ -602,13 +602,13 @@ internal partial class Module1
         }
 
         uint _Count = (uint)(si - _Ptr);
-        return (pkb(c, _Ptr, (_Count)));
+        return (assign(c, _Ptr, (_Count)));
 
     }
     #endregion
     #region std::stringbuf, stringstream
 
-    internal unsafe static uint rvm(std.un* c, Char* _Ptr, uint _Off)
+    internal unsafe static uint find(std.basic_string_wchar_t* c, Char* _Ptr, uint _Off)
     {
         Char* si = _Ptr;
         if (*si != '\0')
@@ -621,96 +621,96 @@ internal partial class Module1
 
         uint _Count = (uint)(si - _Ptr);
 
-        return (rvm(c, _Ptr, _Off, _Count));
+        return (find(c, _Ptr, _Off, _Count));
     }
 
-    internal unsafe static void tms(std.vc* c)
+    internal unsafe static void vector_dtor(std.vector_basic_string_wchar_t* c)
     {
-        tnk(c);
+        _Tidy(c);
     }
 
     /// <summary>
     /// The element count is the byte span between the end and begin pointers divided by the element
     /// size; here that size is 28.
     /// </summary>
-    internal unsafe static uint tmt(std.vc* c)
+    internal unsafe static uint size(std.vector_basic_string_wchar_t* c)
     {
         return (uint)((*((int*)c + 1) - *(int*)c) / 28);
 
     }
 
-    internal unsafe static std.un* tmu(std.vc* c, uint _Pos)
+    internal unsafe static std.basic_string_wchar_t* operator_subscript(std.vector_basic_string_wchar_t* c, uint _Pos)
     {
-        return ((std.un*)(_Pos * (28) + *(uint*)c));
+        return ((std.basic_string_wchar_t*)(_Pos * (28) + *(uint*)c));
     }
 
-    internal unsafe static uint tmv(std.zg* c)
+    internal unsafe static uint size(std.vector_Struct_DynamicItem* c)
     {
         return (uint)((*((int*)c + 1) - *(int*)c) / 72);
     }
 
-    internal unsafe static Struct_HWInforItem_SubItem* tmw(std.aax* c, uint _Pos)
+    internal unsafe static Struct_HWInforItem_SubItem* operator_subscript(std.vector_Struct_HWInforItem_SubItem* c, uint _Pos)
     {
         return (Struct_HWInforItem_SubItem*)(_Pos * (84) + *(uint*)c);
     }
 
-    internal unsafe static uint tmx(std.aay* c)
+    internal unsafe static uint size(std.vector_Struct_HWInforItem* c)
     {
         return (uint)((*((int*)c + 1) - *(int*)c) / 72);
     }
 
-    internal unsafe static Struct_HWInforItem* tmy(std.aay* c, uint _Pos)
+    internal unsafe static Struct_HWInforItem* operator_subscript(std.vector_Struct_HWInforItem* c, uint _Pos)
     {
         return (Struct_HWInforItem*)(_Pos * (72) + *(uint*)c);
     }
 
-    internal unsafe static Struct_DiagnosisItem* tmz(std.aaz* c, uint _Pos)
+    internal unsafe static Struct_DiagnosisItem* operator_subscript(std.vector_Struct_DiagnosisItem* c, uint _Pos)
     {
         return (Struct_DiagnosisItem*)(_Pos * (300) + *(uint*)c);
     }
 
-    internal unsafe static uint tna(std.aba* c)
+    internal unsafe static uint size(std.vector_int* c)
     {
         return (uint)((*((int*)c + 1) - *(int*)c) >> 2);
     }
 
-    internal unsafe static int* tnb(std.aba* c, uint _Pos)
+    internal unsafe static int* operator_subscript(std.vector_int* c, uint _Pos)
     {
         return ((int*)(_Pos * (4) + *(uint*)c));
     }
 
-    internal unsafe static uint tnc(std.zl* c)
+    internal unsafe static uint size(std.vector_Struct_Drive_Language* c)
     {
         return (uint)((*((int*)c + 1) - *(int*)c) / 36);
     }
 
-    internal unsafe static uint tnd(std.zm* c)
+    internal unsafe static uint size(std.vector_Struct_Drive_Version* c)
     {
         return (uint)((*((int*)c + 1) - *(int*)c) / 44);
     }
 
-    internal unsafe static uint tne(std.abb* c)
+    internal unsafe static uint size(std.vector_Struct_MDI* c)
     {
         return (uint)((*((int*)c + 1) - *(int*)c) / 247690);
     }
 
-    internal unsafe static Struct_MDI* tnf(std.abb* c, uint _Pos)
+    internal unsafe static Struct_MDI* operator_subscript(std.vector_Struct_MDI* c, uint _Pos)
     {
         return (Struct_MDI*)(_Pos * (247690) + *(uint*)c);
     }
 
-    internal unsafe static uint tng(std.zn* c)
+    internal unsafe static uint size(std.vector_Struct_Drive_ModelFW* c)
     {
         return (uint)((*((int*)c + 1) - *(int*)c) / 44);
     }
 
-    internal unsafe static std.re* tnh(std.vc* c, std.re* e)
+    internal unsafe static std._Vector_const_iterator_basic_string_wchar_t* begin(std.vector_basic_string_wchar_t* c, std._Vector_const_iterator_basic_string_wchar_t* e)
     {
         *(uint*)e = *(uint*)c;
         return e;
     }
 
-    internal unsafe static std.re* tni(std.vc* c, std.re* e)
+    internal unsafe static std._Vector_const_iterator_basic_string_wchar_t* end(std.vector_basic_string_wchar_t* c, std._Vector_const_iterator_basic_string_wchar_t* e)
     {
         *(uint*)e = *((uint*)c + 1);
         return e;
@@ -720,16 +720,16 @@ internal partial class Module1
     /// Resets every 28-byte string in the vector, frees the storage block, then zeroes all three
     /// pointers so the vector reads as empty.
     /// </summary>
-    internal unsafe static void tnk(std.vc* c)
+    internal unsafe static void _Tidy(std.vector_basic_string_wchar_t* c)
     {
-        std.un* Pointerptr;
-        std.un* Pointerptr_2;
+        std.basic_string_wchar_t* Pointerptr;
+        std.basic_string_wchar_t* Pointerptr_2;
 
         uint u = *(uint*)c;
         if (u != 0)
         {
-            Pointerptr_2 = (std.un*)(*((uint*)c + 1));
-            Pointerptr = ((std.un*)(u));
+            Pointerptr_2 = (std.basic_string_wchar_t*)(*((uint*)c + 1));
+            Pointerptr = ((std.basic_string_wchar_t*)(u));
             if (Pointerptr != Pointerptr_2)
             {
                 do
@@ -743,7 +743,7 @@ internal partial class Module1
                     *((uint*)Pointerptr + 4) = 0;
                     *(Char*)Pointerptr = '\0';
 
-                    Pointerptr = (std.un*)((uint)Pointerptr + 28);
+                    Pointerptr = (std.basic_string_wchar_t*)((uint)Pointerptr + 28);
                 }
                 while (Pointerptr != Pointerptr_2);
             }
@@ -757,7 +757,7 @@ internal partial class Module1
 
     }
 
-    internal unsafe static std.abc* tnl(std.abc* c, std.vp* _Al)
+    internal unsafe static std._Vector_val_basic_string_wchar_t* _Vector_val_ctor(std._Vector_val_basic_string_wchar_t* c, std.allocator_basic_string_wchar_t* _Al)
     {
         *(uint*)c = 0;
         *((uint*)c + 1) = 0;
@@ -766,24 +766,24 @@ internal partial class Module1
         return c;
     }
 
-    internal unsafe static void tnm(std.abc* c)
+    internal unsafe static void _Vector_val_dtor(std._Vector_val_basic_string_wchar_t* c)
     {
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal unsafe static std.vp* tnn(std.vp* c, std.vp* e)
+    internal unsafe static std.allocator_basic_string_wchar_t* allocator_ctor(std.allocator_basic_string_wchar_t* c, std.allocator_basic_string_wchar_t* e)
     {
         return c;
     }
 
-    internal unsafe static uint tno(std.vc* c)
+    internal unsafe static uint max_size(std.vector_basic_string_wchar_t* c)
     {
         return (uint)153391689;
     }
 
-    internal unsafe static void tnp(std.vc* c, std.un* _First, std.un* _Last)
+    internal unsafe static void _Destroy(std.vector_basic_string_wchar_t* c, std.basic_string_wchar_t* _First, std.basic_string_wchar_t* _Last)
     {
-        std.un* std_un_ptr = _First;
+        std.basic_string_wchar_t* std_un_ptr = _First;
         if (_First != _Last)
         {
             do
@@ -797,21 +797,21 @@ internal partial class Module1
                 *((uint*)std_un_ptr + 4) = 0;
                 *(Char*)std_un_ptr = '\0';
 
-                std_un_ptr = (std.un*)((uint)std_un_ptr + 28);
+                std_un_ptr = (std.basic_string_wchar_t*)((uint)std_un_ptr + 28);
 
             }
             while (std_un_ptr != _Last);
         }
     }
 
-    internal unsafe static void tnr(std.vp* c, std.un* _Ptr, uint __unnamed001)
+    internal unsafe static void deallocate(std.allocator_basic_string_wchar_t* c, std.basic_string_wchar_t* _Ptr, uint __unnamed001)
     {
         delete((void*)_Ptr);
     }
 
-    internal unsafe static std.re* tnt(std.re* c, std.un* _Parg, std._Container_base0* _Pvector)
+    internal unsafe static std._Vector_const_iterator_basic_string_wchar_t* _Vector_const_iterator_ctor(std._Vector_const_iterator_basic_string_wchar_t* c, std.basic_string_wchar_t* _Parg, std._Container_base0* _Pvector)
     {
-        *((std.un**)c) = _Parg;
+        *((std.basic_string_wchar_t**)c) = _Parg;
 
         return c;
 
@@ -820,38 +820,38 @@ internal partial class Module1
     /// <summary>
     /// Inequality of two iterators, meaning their element pointers differ.
     /// </summary>
-    internal unsafe static bool tnu(std.re* c, std.re* _Right)
+    internal unsafe static bool operator_notequal(std._Vector_const_iterator_basic_string_wchar_t* c, std._Vector_const_iterator_basic_string_wchar_t* _Right)
     {
-        return ((byte)(*((std.un**)c) == *((std.un**)_Right) ? 1 : 0)==0? true : false);
+        return ((byte)(*((std.basic_string_wchar_t**)c) == *((std.basic_string_wchar_t**)_Right) ? 1 : 0)==0? true : false);
     }
 
-    internal unsafe static uint tnv(std.vp* c)
+    internal unsafe static uint max_size(std.allocator_basic_string_wchar_t* c)
     {
         return (uint)153391689;
     }
 
-    internal unsafe static bool tnw(std.re* c, std.re* _Right)
+    internal unsafe static bool operator_equal(std._Vector_const_iterator_basic_string_wchar_t* c, std._Vector_const_iterator_basic_string_wchar_t* _Right)
     {
-        return ((byte)(*((std.un**)c) == *((std.un**)_Right) ? 1 :0) != 0);
+        return ((byte)(*((std.basic_string_wchar_t**)c) == *((std.basic_string_wchar_t**)_Right) ? 1 :0) != 0);
     }
 
-    internal unsafe static void tnx(std.re* c, std.re* e)
+    internal unsafe static void _Compat(std._Vector_const_iterator_basic_string_wchar_t* c, std._Vector_const_iterator_basic_string_wchar_t* e)
     {
         return;
     }
 
     /// <summary>
-    /// Computes an integer power by repeated squaring; tny(2, 5) multiplies the 2, 8 and 16 partial
+    /// Computes an integer power by repeated squaring; _Pow_int(2, 5) multiplies the 2, 8 and 16 partial
     /// products picked out by the bits of 101 to get 32.
     /// </summary>
-    internal static double tny(
+    internal static double _Pow_int(
         double _X,
         int _Y)
     {
         uint _N;
 
         // A negative exponent is made positive before the loop and the result is inverted
-        // afterwards, so tny(2, -2) returns 0.25.
+        // afterwards, so _Pow_int(2, -2) returns 0.25.
         if (_Y >= 0)
             _N = (uint)_Y;
         else
@@ -879,9 +879,9 @@ internal partial class Module1
         return value_res;
     }
     #endregion
-    internal unsafe static bool ryv(
-    std.un* _Left,
-    std.un* _Right
+    internal unsafe static bool operator_equal(
+    std.basic_string_wchar_t* _Left,
+    std.basic_string_wchar_t* _Right
     )
     {
         Char* _ThisPtr;
@@ -893,12 +893,12 @@ internal partial class Module1
         else
             _ThisPtr = (Char*)(_Right);
 
-        return ((byte)(rzg(_Left, 0, *((uint*)_Left + 4), _ThisPtr, _ThisSize) == 0 ? 1 : 0) != 0);
+        return ((byte)(compare(_Left, 0, *((uint*)_Left + 4), _ThisPtr, _ThisSize) == 0 ? 1 : 0) != 0);
     }
 
 
-    internal unsafe static bool tod(
-    std.un* _Left,
+    internal unsafe static bool operator_notequal(
+    std.basic_string_wchar_t* _Left,
     Char* _Right
     )
     {
@@ -914,33 +914,33 @@ internal partial class Module1
         uint _Count = (uint)(si - _Right);
 
         // True when the two texts differ.
-        return (rzg(_Left, 0, *((uint*)_Left + 4), _Right, _Count) != 0);
+        return (compare(_Left, 0, *((uint*)_Left + 4), _Right, _Count) != 0);
     }
 
-    internal unsafe static std.un* toe(
-        std.vc* c,
-    std.re _First,
-    std.re _Last,
-    std.un* _Ptr)
+    internal unsafe static std.basic_string_wchar_t* _Ucopy(
+        std.vector_basic_string_wchar_t* c,
+    std._Vector_const_iterator_basic_string_wchar_t _First,
+    std._Vector_const_iterator_basic_string_wchar_t _Last,
+    std.basic_string_wchar_t* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
 
-        std.re _Lastx = _Last;
-        std.re _Firstx = _First;
+        std._Vector_const_iterator_basic_string_wchar_t _Lastx = _Last;
+        std._Vector_const_iterator_basic_string_wchar_t _Firstx = _First;
 
 
-        return toz(_Firstx, _Lastx, _Ptr, (std.vp*)((uint)c + 12), _Tag);
+        return _Uninit_copy(_Firstx, _Lastx, _Ptr, (std.allocator_basic_string_wchar_t*)((uint)c + 12), _Tag);
     }
 
     /// <summary>
     /// Builds a fresh empty string at _Pdest and moves _Src into it; a null destination returns
     /// without doing anything.
     /// </summary>
-    internal unsafe static void tof(std.vp* _Alval, std.un* _Pdest, std.un* _Src)
+    internal unsafe static void _Cons_val(std.allocator_basic_string_wchar_t* _Alval, std.basic_string_wchar_t* _Pdest, std.basic_string_wchar_t* _Src)
     {
-        std.un* _Pdest_new;
+        std.basic_string_wchar_t* _Pdest_new;
         void* _VoidPtr = (void*)(_Pdest);
-        _Pdest_new = (std.un*)_Pdest;
+        _Pdest_new = (std.basic_string_wchar_t*)_Pdest;
         bool _Fail = false;
         try
         {
@@ -952,7 +952,7 @@ internal partial class Module1
             *((uint*)_Pdest + 5) = (7);
             *((uint*)_Pdest + 4) = (0);
             *(Char*)_Pdest = '\0';
-            pkb(_Pdest, _Src, 0, uint.MaxValue);
+            assign(_Pdest, _Src, 0, uint.MaxValue);
             _Fail = true;
         }
         finally
@@ -964,12 +964,12 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static void tok(
-        std.un* _First,
-        std.un* _Last,
-        std.vp* _Al)
+    internal unsafe static void _Destroy_range(
+        std.basic_string_wchar_t* _First,
+        std.basic_string_wchar_t* _Last,
+        std.allocator_basic_string_wchar_t* _Al)
     {
-        std.un* std_un_ptr = _First;
+        std.basic_string_wchar_t* std_un_ptr = _First;
         if (_First != _Last)
         {
             do
@@ -983,16 +983,16 @@ internal partial class Module1
                 *((uint*)std_un_ptr + 4) = 0;
                 *(Char*)std_un_ptr = '\0';
 
-                std_un_ptr = (std.un*)((uint)std_un_ptr + 28);
+                std_un_ptr = (std.basic_string_wchar_t*)((uint)std_un_ptr + 28);
 
             }
             while (std_un_ptr != _Last);
         }
     }
 
-    internal unsafe static int rzg(
-        std.un* c,
-        std.un* _Right
+    internal unsafe static int compare(
+        std.basic_string_wchar_t* c,
+        std.basic_string_wchar_t* _Right
         )
     {
         Char* _ThisPtr;
@@ -1005,15 +1005,15 @@ internal partial class Module1
             _ThisPtr = (Char*)(_Right);
 
 
-        return (rzg(c, 0, *((uint*)c + 4), _ThisPtr, _ThisSize));
+        return (compare(c, 0, *((uint*)c + 4), _ThisPtr, _ThisSize));
 
     }
 
-    internal unsafe static void tom(std.vp* c, std.un* _Ptr, std.un* _Val)
+    internal unsafe static void construct(std.allocator_basic_string_wchar_t* c, std.basic_string_wchar_t* _Ptr, std.basic_string_wchar_t* _Val)
     {
-        std.un* std_un_ptr;
+        std.basic_string_wchar_t* std_un_ptr;
         void* _VoidPtr = (void*)(_Ptr);
-        std_un_ptr = (std.un*)_Ptr;
+        std_un_ptr = (std.basic_string_wchar_t*)_Ptr;
         bool _Fail = false;
         try
         {
@@ -1025,7 +1025,7 @@ internal partial class Module1
             *((uint*)_Ptr + 5) = (7);
             *((uint*)_Ptr + 4) = (0);
             *(Char*)_Ptr = '\0';
-            pkb(_Ptr, _Val, 0, uint.MaxValue);
+            assign(_Ptr, _Val, 0, uint.MaxValue);
             _Fail = true;
         }
         finally
@@ -1057,23 +1057,23 @@ internal partial class Module1
         chm = 0;
     }
 
-    internal unsafe static std.un* tos(
-    std.re _First,
-    std.re _Last,
-    std.un* _Dest,
-    std.vp* _Al)
+    internal unsafe static std.basic_string_wchar_t* _Uninitialized_copy(
+    std._Vector_const_iterator_basic_string_wchar_t _First,
+    std._Vector_const_iterator_basic_string_wchar_t _Last,
+    std.basic_string_wchar_t* _Dest,
+    std.allocator_basic_string_wchar_t* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Tag = default(std._Nonscalar_ptr_iterator_tag);
 
-        return toz(_First, _Last, _Dest, _Al, _Tag);
+        return _Uninit_copy(_First, _Last, _Dest, _Al, _Tag);
     }
 
-    internal unsafe static std.un* tot(std.un* _Arg)
+    internal unsafe static std.basic_string_wchar_t* forward(std.basic_string_wchar_t* _Arg)
     {
         return (_Arg);
     }
 
-    internal unsafe static std._Nonscalar_ptr_iterator_tag tou(std.un* c, std.un* e)
+    internal unsafe static std._Nonscalar_ptr_iterator_tag _Ptr_cat(std.basic_string_wchar_t* c, std.basic_string_wchar_t* e)
     {
         std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
 
@@ -1085,10 +1085,10 @@ internal partial class Module1
         chi = null;
     }
 
-    internal unsafe static void tok(
-        std.un* _First,
-        std.un* _Last,
-        std.vp* _Al,
+    internal unsafe static void _Destroy_range(
+        std.basic_string_wchar_t* _First,
+        std.basic_string_wchar_t* _Last,
+        std.allocator_basic_string_wchar_t* _Al,
         std._Nonscalar_ptr_iterator_tag __unnamed003)
     {
         if (_First != _Last)
@@ -1104,19 +1104,19 @@ internal partial class Module1
                 *((uint*)_First + 4) = 0;
                 *(Char*)_First = '\0';
 
-                _First = (std.un*)((uint)_First + 28);
+                _First = (std.basic_string_wchar_t*)((uint)_First + 28);
             }
             while (_First != _Last);
         }
     }
 
-    internal unsafe static void tox(
-        std.un* _Ptr,
-        std.un* _Val)
+    internal unsafe static void _Construct(
+        std.basic_string_wchar_t* _Ptr,
+        std.basic_string_wchar_t* _Val)
     {
-        std.un* std_un_ptr;
+        std.basic_string_wchar_t* std_un_ptr;
         void* _VoidPtr = (void*)(_Ptr);
-        std_un_ptr = (std.un*)_Ptr;
+        std_un_ptr = (std.basic_string_wchar_t*)_Ptr;
         bool _Fail = false;
         try
             {
@@ -1128,7 +1128,7 @@ internal partial class Module1
             *((uint*)_Ptr + 5) = (7);
             *((uint*)_Ptr + 4) = (0);
             *(Char*)_Ptr = '\0';
-            pkb(_Ptr, _Val, 0, uint.MaxValue);
+            assign(_Ptr, _Val, 0, uint.MaxValue);
             _Fail = true;
         }
         finally
@@ -1140,7 +1140,7 @@ internal partial class Module1
         }
     }
 
-    internal unsafe static std._Nonscalar_ptr_iterator_tag toy(std.re* c, std.un** e)
+    internal unsafe static std._Nonscalar_ptr_iterator_tag _Ptr_cat(std._Vector_const_iterator_basic_string_wchar_t* c, std.basic_string_wchar_t** e)
     {
         std._Nonscalar_ptr_iterator_tag _Result = default(std._Nonscalar_ptr_iterator_tag);
 
@@ -1148,7 +1148,7 @@ internal partial class Module1
 
     }
 
-    internal unsafe static void tpa(std.vp* _Alval, std.un* _Pdest)
+    internal unsafe static void _Dest_val(std.allocator_basic_string_wchar_t* _Alval, std.basic_string_wchar_t* _Pdest)
     {
         if (8 <= *((uint*)_Pdest + 5))
         {
@@ -1160,7 +1160,7 @@ internal partial class Module1
         *(Char*)_Pdest = '\0';
     }
 
-    internal unsafe static void tpb(std.vp *c, std.un* _Ptr)
+    internal unsafe static void destroy(std.allocator_basic_string_wchar_t *c, std.basic_string_wchar_t* _Ptr)
     {
         if (8 <= *((uint*)_Ptr + 5))
         {
@@ -1172,13 +1172,13 @@ internal partial class Module1
         *(Char*)_Ptr = '\0';
     }
 
-    internal unsafe static std.un* tpc(std.re* c)
+    internal unsafe static std.basic_string_wchar_t* operator_deref(std._Vector_const_iterator_basic_string_wchar_t* c)
     {
-        return *((std.un**)c);
+        return *((std.basic_string_wchar_t**)c);
 
     }
 
-    internal unsafe static std.re* tpd(std.re* c)
+    internal unsafe static std._Vector_const_iterator_basic_string_wchar_t* operator_preincrement(std._Vector_const_iterator_basic_string_wchar_t* c)
     {
         *(uint*)c = *(uint*)c + 28;
 
@@ -1186,7 +1186,7 @@ internal partial class Module1
 
     }
 
-    internal unsafe static void tpe(std.un* _Ptr)
+    internal unsafe static void _Destroy(std.basic_string_wchar_t* _Ptr)
     {
         if (8 <= *((uint*)_Ptr + 5))
         {
@@ -1202,7 +1202,7 @@ internal partial class Module1
     /// Releases any heap text, resets the string to empty inline form, and frees the object itself
     /// only when bit 1 of e is set.
     /// </summary>
-    internal unsafe static void* tpf(std.un* c, uint e)
+    internal unsafe static void* scalar_deleting_dtor(std.basic_string_wchar_t* c, uint e)
     {
         if (8 <= *((uint*)c + 5))
             delete((void*)(*(uint*)c));
@@ -1307,7 +1307,7 @@ internal partial class Module1
 
     #endregion UBY
 
-    #region vc attribute
+    #region vector_basic_string_wchar_t attribute
     internal static void uun() { gof = vc_attributes.YesNoMaybe.Yes; }
 
     internal static void uuo() { god = vc_attributes.YesNoMaybe.No; }

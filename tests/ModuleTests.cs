@@ -22,7 +22,7 @@ namespace A_HMI_V3_00.Tests
             }
         }
 
-        // ZeroPadding and tgt: padding, width 1, number already wide
+        // ZeroPadding and ZeroPadding_2: padding, width 1, number already wide
         [Theory]
         [InlineData(7, 3, "007")]
         [InlineData(42, 5, "00042")]
@@ -32,7 +32,7 @@ namespace A_HMI_V3_00.Tests
         public void ZeroPaddingAndTgtPadToTheWidth(int number, int width, string expected)
         {
             Assert.Equal(expected, Module1.ZeroPadding(number, width));
-            Assert.Equal(expected, Module1.tgt(number, width));
+            Assert.Equal(expected, Module1.ZeroPadding_2(number, width));
         }
 
         // tmDL_Stop
