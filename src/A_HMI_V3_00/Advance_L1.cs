@@ -4,7 +4,6 @@ namespace A_HMI_V3_00
     using System.ComponentModel;
     using System.Drawing;
     using System.Runtime.ExceptionServices;
-    using System.Runtime.InteropServices;
     using System.Windows.Forms;
     using System.Collections.Generic;
     using System.Threading;
